@@ -1,0 +1,17 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using DalraZo.Apps.Utils;
+
+
+namespace DalraZo.Apps.Views.Styles
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Deliveries : ResourceDictionary
+    {
+		public Deliveries()
+		{
+			// Loads the styles from Deliveries.xaml; without it, the dictionary stays empty.
+			InitializeComponent();
+		}
+    }
+}

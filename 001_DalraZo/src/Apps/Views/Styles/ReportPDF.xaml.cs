@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace DalraZo.Apps.Views.Styles
+{
+    [XamlFilePath("Apps\\Views\\Styles\\ReportPDF.xaml")]
+    public partial class ReportPDF : ResourceDictionary
+    {
+        public ReportPDF()
+        {
+            // Loads the keyed styles from the XAML; without it the dictionary stays empty.
+            InitializeComponent();
+        }
+    }
+}

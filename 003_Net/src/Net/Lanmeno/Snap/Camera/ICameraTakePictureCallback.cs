@@ -1,0 +1,17 @@
+using Android.Runtime;
+
+namespace Net.Lanmeno.Snap.Camera {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='net.lanmeno.snap.camera']/interface[@name='CameraTakePictureCallback']"
+	[Register ("net/lanmeno/snap/camera/CameraTakePictureCallback", "", "Net.Lanmeno.Snap.Camera.ICameraTakePictureCallbackInvoker")]
+	public interface ICameraTakePictureCallback : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.lanmeno.snap.camera']/interface[@name='CameraTakePictureCallback']/method[@name='onTakePictureCancelled' and count(parameter)=0]"
+		[Register ("onTakePictureCancelled", "()V", "GetOnTakePictureCancelledHandler:Net.Lanmeno.Snap.Camera.ICameraTakePictureCallbackInvoker, IxroDex.Android.Base")]
+		void OnTakePictureCancelled ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='net.lanmeno.snap.camera']/interface[@name='CameraTakePictureCallback']/method[@name='onTakePictureRequested' and count(parameter)=0]"
+		[Register ("onTakePictureRequested", "()V", "GetOnTakePictureRequestedHandler:Net.Lanmeno.Snap.Camera.ICameraTakePictureCallbackInvoker, IxroDex.Android.Base")]
+		void OnTakePictureRequested ();
+
+	}
+}

@@ -1,0 +1,13 @@
+using System.Diagnostics.CodeAnalysis;
+
+namespace IxroDex.Xamarin.Forms
+{
+  /// <summary>
+  /// Detector choice; the values are fixed so stored settings keep meaning.
+  /// </summary>
+  public enum DocumentDetectorType
+  {
+    EdgeBased = 0,
+    MLBased = 1,
+  }
+}
