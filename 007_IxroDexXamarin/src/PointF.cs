@@ -1,0 +1,8 @@
+namespace IxroDex.Xamarin
+{
+    public sealed class PointF
+    {
+        public float X;
+        public float Y;
+    }
+}
