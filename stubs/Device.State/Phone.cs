@@ -1,0 +1,29 @@
+// Stand-in for the phone's own state (no real device here): what stubs/Device feeds in from its commands
+// (gps, camera, scan, sign) and what the other stand-ins read; dialogs, toasts and opened links are shown through it.
+using System;
+using System.Collections.Generic;
+
+namespace Device.State
+{
+    public static class Phone
+    {
+        public static double? Latitude;
+        public static double? Longitude;
+        public static string SimCountry = "";
+        /// <summary>Image file the camera sees next (command `camera`).</summary>
+        public static string NextCameraImage;
+        /// <summary>Barcode text the camera sees next (command `scan`).</summary>
+        public static string NextScan;
+        /// <summary>Strokes drawn on the signature pad (command `sign`).</summary>
+        public static readonly List<(float X, float Y)[]> Strokes = new List<(float X, float Y)[]>();
+        /// <summary>Lines the screen shows on top of the page: toasts, dialogs, links opened, calls dialed.</summary>
+        public static readonly List<string> Shown = new List<string>();
+        public static event Action<string> OnShow;
+
+        public static void Show(string line)
+        {
+            lock (Shown) Shown.Add(line);
+            OnShow?.Invoke(line);
+        }
+    }
+}
