@@ -8,6 +8,6 @@ namespace IxroDex.Xamarin.Forms
   public enum DocumentDetectorType
   {
     EdgeBased = 0,
-    MLBased = 1,
+    MlBased = 1,
   }
 }
