@@ -19,11 +19,26 @@ namespace Device.State
         /// <summary>Lines the screen shows on top of the page: toasts, dialogs, links opened, calls dialed.</summary>
         public static readonly List<string> Shown = new List<string>();
         public static event Action<string> OnShow;
+        /// <summary>Dialogs that stay on screen until closed (progress dialog, alert dialog), the top one last.</summary>
+        public static readonly List<(object Dialog, string Text)> Dialogs = new List<(object Dialog, string Text)>();
+        /// <summary>The installed app's package name and version name (the Device reads them from its manifest).</summary>
+        public static string PackageName = "";
+        public static string VersionName = "";
 
         public static void Show(string line)
         {
             lock (Shown) Shown.Add(line);
             OnShow?.Invoke(line);
+        }
+
+        public static void Open(object dialog, string text)
+        {
+            lock (Dialogs) Dialogs.Add((dialog, text));
+        }
+
+        public static void Close(object dialog)
+        {
+            lock (Dialogs) Dialogs.RemoveAll(d => d.Dialog == dialog);
         }
     }
 }
