@@ -40,5 +40,16 @@ namespace Device.State
         {
             lock (Dialogs) Dialogs.RemoveAll(d => d.Dialog == dialog);
         }
+
+        /// <summary>Raised by Look: a stand-in that shows a camera (the barcode scanner) looks at once.</summary>
+        public static event Action CameraChanged;
+
+        /// <summary>Puts an image file and/or a barcode text in front of the camera (commands `camera`, `scan`).</summary>
+        public static void Look(string imageFile, string scanText)
+        {
+            if (imageFile != null) NextCameraImage = imageFile;
+            if (scanText != null) NextScan = scanText;
+            CameraChanged?.Invoke();
+        }
     }
 }
