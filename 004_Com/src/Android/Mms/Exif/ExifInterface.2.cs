@@ -2,7 +2,6 @@ using System;
 using Java.Interop;
 
 namespace Com.Android.Mms.Exif {
-	[global::Android.Runtime.Register("com/android/mms/exif/ExifInterface", DoNotGenerateAcw = true)]
 	public partial class ExifInterface : global::Java.Lang.Object {
 
 		/// <summary>

@@ -22,7 +22,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 				// Each getter reads the Java static field anew and wraps it with Transfer, so the
 				// local reference is released by the wrapper. The other constants below follow the
 				// same pattern.
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_ADOBE_DEFLATE.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.Transfer)!;
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_ADOBE_DEFLATE.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -31,7 +31,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 		{
 			get
 			{
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_CCITTFAX3.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.Transfer)!;
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_CCITTFAX3.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 		{
 			get
 			{
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_CCITTFAX4.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.Transfer)!;
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_CCITTFAX4.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -49,7 +49,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 		{
 			get
 			{
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_CCITTRLE.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.Transfer)!;
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_CCITTRLE.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 		{
 			get
 			{
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_CCITTRLEW.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.Transfer)!;
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_CCITTRLEW.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 		{
 			get
 			{
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_CCITT_T4.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.Transfer)!;
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_CCITT_T4.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 		{
 			get
 			{
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_CCITT_T6.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.Transfer)!;
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_CCITT_T6.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 		{
 			get
 			{
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_DEFLATE.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.Transfer)!;
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_DEFLATE.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 		{
 			get
 			{
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_LZW.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.Transfer)!;
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_LZW.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 		{
 			get
 			{
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_NONE.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.Transfer)!;
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_NONE.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 		{
 			get
 			{
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_PACKBITS.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.Transfer)!;
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions>(_members.StaticFields.GetObjectValue ("COMPRESSION_PACKBITS.Lio/lorvovo/tiffwriter/model/TIFFImageWriterCompressionOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -183,7 +183,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// Transfer hands the returned reference to the wrapper. The result may be null,
 				// matching the nullable return type.
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions> (__rm.Handle, JniHandleOwnership.Transfer);
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Released in finally, so the argument reference does not leak if valueOf throws
 				// for a name that is not a constant.
@@ -200,7 +200,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 			// Each call builds a fresh Java array and copies it into a new managed array. Changing
 			// the returned array has no effect on the enum.
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return (IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.Transfer, typeof (IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions));
+			return (IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterCompressionOptions));
 			} finally {
 			}
 		}

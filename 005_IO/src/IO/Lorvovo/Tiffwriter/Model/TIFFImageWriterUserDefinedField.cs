@@ -145,7 +145,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 				__args [1] = new JniArgumentValue (native_fieldName);
 				__args [2] = new JniArgumentValue (fieldTag);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedField> (__rm.Handle, JniHandleOwnership.Transfer);
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedField> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Runs even if the Java call throws, so the name string reference is always freed.
 				JNIEnv.DeleteLocalRef (native_fieldName);
@@ -168,7 +168,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 				__args [1] = new JniArgumentValue (native_fieldName);
 				__args [2] = new JniArgumentValue (fieldTag);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedField> (__rm.Handle, JniHandleOwnership.Transfer);
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedField> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_fieldName);
 				GC.KeepAlive (value);
@@ -190,7 +190,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 				__args [2] = new JniArgumentValue (fieldTag);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// The result may be null. Transfer makes the wrapper own the returned reference.
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedField> (__rm.Handle, JniHandleOwnership.Transfer);
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedField> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 				JNIEnv.DeleteLocalRef (native_fieldName);
@@ -243,7 +243,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// The ! only silences the nullable warning. A field built from an integer or
 					// text value may return null here, and that null is not checked.
-					return GetObject<Java.Lang.Double> (__rm.Handle, JniHandleOwnership.Transfer)!;
+					return GetObject<Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 				}
 			}
@@ -258,7 +258,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// GetString copies the Java string and, with Transfer, frees its reference. A
 					// Java null comes back as null despite the non-nullable type.
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.Transfer)!;
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 				}
 			}
@@ -273,7 +273,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// The tag is returned boxed, although the factories take it as a primitive
 					// int.
-					return GetObject<Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.Transfer)!;
+					return GetObject<Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 				}
 			}
@@ -288,7 +288,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// Use this to pick which of DoubleValue, IntValue or StringValue holds the
 					// value.
-					return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedFieldType> (__rm.Handle, JniHandleOwnership.Transfer)!;
+					return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedFieldType> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 				}
 			}
@@ -301,7 +301,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 				const string __id = "getIntValue.()Ljava/lang/Integer;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return GetObject<Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.Transfer)!;
+					return GetObject<Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 				}
 			}
@@ -314,7 +314,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 				const string __id = "getStringValue.()Ljava/lang/String;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.Transfer)!;
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 				}
 			}

@@ -21,7 +21,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 			{
 				// Reads the Java static field on every call. Transfer hands the returned local
 				// reference to the wrapper, which releases it, so the caller has nothing to free.
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedFieldType>(_members.StaticFields.GetObjectValue ("NumericDouble.Lio/lorvovo/tiffwriter/model/TIFFImageWriterUserDefinedFieldType;").Handle, JniHandleOwnership.Transfer)!;
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedFieldType>(_members.StaticFields.GetObjectValue ("NumericDouble.Lio/lorvovo/tiffwriter/model/TIFFImageWriterUserDefinedFieldType;").Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -30,7 +30,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 		{
 			get
 			{
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedFieldType>(_members.StaticFields.GetObjectValue ("NumericInteger.Lio/lorvovo/tiffwriter/model/TIFFImageWriterUserDefinedFieldType;").Handle, JniHandleOwnership.Transfer)!;
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedFieldType>(_members.StaticFields.GetObjectValue ("NumericInteger.Lio/lorvovo/tiffwriter/model/TIFFImageWriterUserDefinedFieldType;").Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -39,7 +39,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 		{
 			get
 			{
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedFieldType>(_members.StaticFields.GetObjectValue ("String.Lio/lorvovo/tiffwriter/model/TIFFImageWriterUserDefinedFieldType;").Handle, JniHandleOwnership.Transfer)!;
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedFieldType>(_members.StaticFields.GetObjectValue ("String.Lio/lorvovo/tiffwriter/model/TIFFImageWriterUserDefinedFieldType;").Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_name);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedFieldType> (__rm.Handle, JniHandleOwnership.Transfer);
+				return GetObject<IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedFieldType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Freed in finally, so the local reference is released even when valueOf throws
 				// for an unknown name.
@@ -129,7 +129,7 @@ namespace IO.Lorvovo.Tiffwriter.Model
 			const string __id = "values.()[Lio/lorvovo/tiffwriter/model/TIFFImageWriterUserDefinedFieldType;";
 			try {
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return (IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedFieldType[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.Transfer, typeof (IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedFieldType));
+			return (IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedFieldType[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (IO.Lorvovo.Tiffwriter.Model.TIFFImageWriterUserDefinedFieldType));
 			} finally {
 			}
 		}
