@@ -1,7 +1,7 @@
 using System;
 using DalraZo.Apps.Views;
 using DalraZo.Apps.Views.Popup;
-using DalraZo.Internal.Core;
+using static DalraZo.Internal.Core;
 using DalraZo.Internal.Libraries;
 using DalraZo.Resources;
 using Microsoft.AppCenter;

@@ -335,7 +335,7 @@ namespace DalraZo.Apps.ViewModels
         {
             // The company's saved activities are cleared before the new rows are saved. When the
             // result is null or empty, the table is left empty and false is returned.
-            bool r = db.Track.cleanActivity(long.Parse(Core.travel.CompanyId)).Result;
+            var r = db.Track.cleanActivity(long.Parse(Core.travel.CompanyId)).Result;
             if (activitiesTrackResult != null && activitiesTrackResult.Data.Count >= 1)
             {
                 foreach (Dictionary<string, object> row in activitiesTrackResult.ToDictionaryList())

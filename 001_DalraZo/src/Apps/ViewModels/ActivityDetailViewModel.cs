@@ -1,8 +1,6 @@
 using Newtonsoft.Json.Linq;
-using DalraZo.Apps.Interface;
 using DalraZo.Apps.Models;
 using DalraZo.Apps.Views;
-using DalraZo.Apps.Views.Cells;
 using DalraZo.Apps.Views.Popup;
 using DalraZo.Internal;
 using DalraZo.Internal.Database;

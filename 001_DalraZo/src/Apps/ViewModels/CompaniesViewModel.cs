@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using DalraZo.Apps.Models;
 using DalraZo.Apps.Views;
 using DalraZo.Internal;
-using DalraZo.Internal.Core;
 using DalraZo.Internal.Database;
 using DalraZo.Internal.Database.Models;
 using DalraZo.Internal.Libraries;

@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using DalraZo.Apps.Models;
 using DalraZo.Internal;
-using DalraZo.Internal.Core;
 using DalraZo.Internal.Database;
 using Xamarin.Forms;
 using Xamarin.Essentials;

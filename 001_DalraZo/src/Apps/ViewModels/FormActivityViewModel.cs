@@ -14,6 +14,7 @@ using System.Threading;
 using System.Text.RegularExpressions;
 using ZXing.Net.Mobile.Forms;
 using ZXing;
+using BarcodeFormat = ZXing.BarcodeFormat;
 using ZXing.Mobile;
 using Newtonsoft.Json.Linq;
 using DalraZo.Internal.Database.Models;
@@ -2226,7 +2227,7 @@ namespace DalraZo.Apps.ViewModels
             {
                 if (string.IsNullOrEmpty(Core.travel.StopCode))
                 {
-                    await Navigation.PushAsync(new StopCheckList());
+                    await Navigation.PushAsync(new Views.StopCheckList());
                 }
                 else
                 {
@@ -2235,7 +2236,7 @@ namespace DalraZo.Apps.ViewModels
             }
             else
             {
-                await Navigation.PushAsync(new StopCheckList());
+                await Navigation.PushAsync(new Views.StopCheckList());
             }
         }
 
@@ -2307,7 +2308,7 @@ namespace DalraZo.Apps.ViewModels
         {
             if (Core.travel.StopCode == qrcode)
             {
-                await Navigation.PushAsync(new StopCheckList());
+                await Navigation.PushAsync(new Views.StopCheckList());
             }
             else
             {

@@ -7,7 +7,7 @@ using Rg.Plugins.Popup.Services;
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
-using DalraZo.Internal.Core;
+using static DalraZo.Internal.Core;
 using Xamarin.Forms;
 using DalraZo.Internal.Libraries;
 using System.Threading.Tasks;

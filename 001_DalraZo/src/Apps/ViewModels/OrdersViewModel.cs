@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
 using DalraZo.Internal.Database;
-using DalraZo.Internal.Core;
+using static DalraZo.Internal.Core;
 using System.Linq;
 using Rg.Plugins.Popup.Services;
 using DalraZo.Apps.Views.Popup;

@@ -7,7 +7,7 @@ using DalraZo.Apps.Views;
 using DalraZo.Apps.Views.Popup;
 using DalraZo.Internal.Database;
 using Rg.Plugins.Popup.Services;
-using DalraZo.Internal.Core;
+using static DalraZo.Internal.Core;
 using Xamarin;
 using Xamarin.Forms;
 using DalraZo.Internal.Database.Models;
@@ -15,7 +15,6 @@ using System.Threading.Tasks;
 using System.Linq;
 using DalraZo.Internal.Libraries;
 using System.IO;
-using static DalraZo.Apps.Models.Resolution;
 using DalraZo.Resources;
 
 namespace DalraZo.Apps.ViewModels
@@ -90,7 +89,7 @@ namespace DalraZo.Apps.ViewModels
             // An id of 0 means no form exists yet, so one is created for this stop and event.
             if (idForm == 0)
             {
-                idForm = db.Form.saveForm(long.Parse(supplyChainId), activityDetailId, stopId, eventTypeId, 0).Id;
+                idForm = db.Form.saveForm(long.Parse(supplyChainId), activityDetailId, stopId, eventTypeId, 0).Result;
             }
 
             #region Comment

@@ -217,7 +217,7 @@ namespace DalraZo.Apps.ViewModels
 						{
 							if (arg == true)
 							{
-								Database.db.Configurations.CleanDB();
+								Internal.Database.db.Configurations.CleanDB();
                                 // Replaces the main page with a new Profile so the menu and model
                                 // are rebuilt from the cleaned state.
                                 Application.Current.MainPage = new Profile();
@@ -253,7 +253,7 @@ namespace DalraZo.Apps.ViewModels
                 Dialog.Show(AppResource.DialogWaiting);
                 // Blocks on the count task with .Result, so the calling thread waits until the
                 // count is read.
-                int pendingCount = Database.db.Pending.getPendingCount().Result;
+                int pendingCount = Internal.Database.db.Pending.getPendingCount().Result;
                 Console.WriteLine("************");
                 Console.WriteLine(pendingCount);
                 Console.WriteLine("************");
@@ -296,7 +296,7 @@ namespace DalraZo.Apps.ViewModels
             try
             {
                 Dialog.Show(AppResource.DBCleaner);
-                if (Database.db.Pending.getPendingCount().Result > 0)
+                if (Internal.Database.db.Pending.getPendingCount().Result > 0)
                 {
                     if (await Task.Run(() => Sender.SendAllQueueRegisters()))
                     {
@@ -337,7 +337,7 @@ namespace DalraZo.Apps.ViewModels
                 {
                     // Runs on a worker thread so the copy does not block the UI while the progress
                     // dialog shows.
-                    path = Database.db.BackupDbFiles("/storage/emulated/0/Download/");
+                    path = Internal.Database.db.BackupDbFiles("/storage/emulated/0/Download/");
                 }
                 );
                 

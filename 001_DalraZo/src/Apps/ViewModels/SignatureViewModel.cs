@@ -1,5 +1,4 @@
 using DalraZo.Apps.Models;
-using DalraZo.Apps.Views.Components;
 using DalraZo.Resources;
 using System;
 using System.Collections.ObjectModel;

@@ -2,7 +2,6 @@ using DalraZo.Apps.ViewModels;
 using Xamarin.Forms;
 using DalraZo.Apps.Models;
 using DalraZo.Internal;
-using DalraZo.Internal.Cross;
 using Plugin.Connectivity;
 
 namespace DalraZo.Apps.Views

@@ -3,7 +3,6 @@ using Xamarin.Essentials;
 using DalraZo.Apps.ViewModels;
 using DalraZo.Resources;
 using Xamarin.Forms.Xaml;
-using DalraZo.Apps.Models.JsonObjectItemDetail;
 using Plugin.Connectivity;
 using Newtonsoft.Json;
 using ZXing.Net.Mobile.Forms;
@@ -12,7 +11,6 @@ using Plugin.Permissions.Abstractions;
 
 namespace DalraZo.Apps.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ActivityDetail : ContentPage
     {
         /// <summary>

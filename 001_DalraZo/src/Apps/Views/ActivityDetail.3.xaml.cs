@@ -1,10 +1,7 @@
 namespace DalraZo.Apps.Views
 {
-    using DalraZo.MVVM.Models;
     using Rg.Plugins.Popup.Pages;
     using Microsoft.AppCenter.Analytics;
-    using DalraZo.MVVM.Services;
-    using DalraZo.MVVM.ViewModels;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
     using SignaturePad.Forms;

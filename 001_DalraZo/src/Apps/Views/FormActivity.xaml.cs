@@ -3,8 +3,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using DalraZo.Internal;
-using DalraZo.Apps.Helpers;
-using DalraZo.Internal.Language;
 
 namespace DalraZo.Apps.Views
 {

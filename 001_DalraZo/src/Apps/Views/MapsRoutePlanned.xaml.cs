@@ -1,7 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using DalraZo.Apps.Helpers;
-using DalraZo.Forms.Models;
 using DalraZo.Apps.Models;
 using Newtonsoft.Json;
 

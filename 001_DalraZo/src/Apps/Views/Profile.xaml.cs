@@ -1,6 +1,6 @@
 using System;
 using DalraZo.Apps.ViewModels;
-using DalraZo.Internal.Core;
+using static DalraZo.Internal.Core;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using DalraZo.Internal;
-using DalraZo.Apps.Controllers;
 using DalraZo.Apps.Models;
 using DalraZo.Internal.Database;
 using Xamarin.Forms;
@@ -53,7 +52,7 @@ namespace DalraZo.Apps.Views.Fototeca
                             if (Items.Contains(Itemval))
                             {
                                 Items.Remove(Itemval);
-                                await Database.db.Picture.DeleteItemAsync(Itemval);
+                                await Internal.Database.db.Picture.DeleteItemAsync(Itemval);
                             }
                         }
                     }
@@ -72,7 +71,7 @@ namespace DalraZo.Apps.Views.Fototeca
             // Only when at least one picture comes back are Items, the items source and the
             // selection handler set up; with none, Items stays null and a later tap on Remove
             // would fail on Items.Contains.
-            var pictures = Database.db.Picture.GetPicture(Core.travel.FormId, Core.travel.EventTypeId, 1).Result;
+            var pictures = Internal.Database.db.Picture.GetPicture(Core.travel.FormId, Core.travel.EventTypeId, 1).Result;
             if (pictures.Count>0) 
             {
                 Items = new ObservableCollection<PictureModel>();

@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using DalraZo.Apps.Utils;
 
 
 namespace DalraZo.Apps.Views.Styles

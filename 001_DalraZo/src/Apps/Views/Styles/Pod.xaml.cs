@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using DalraZo.Apps.Behaviors;
 
 namespace DalraZo.Apps.Views.Styles {
     [XamlCompilation(XamlCompilationOptions.Compile)] public partial class Pod : ResourceDictionary {

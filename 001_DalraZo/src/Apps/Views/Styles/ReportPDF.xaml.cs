@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DalraZo.Apps.Views.Styles
 {
-    [XamlFilePath("Apps\\Views\\Styles\\ReportPDF.xaml")]
     public partial class ReportPDF : ResourceDictionary
     {
         public ReportPDF()

@@ -1,6 +1,5 @@
 using DalraZo.Apps.ViewModels;
 using DalraZo.Internal;
-using DalraZo.Internal.Entities;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,0 +1,13 @@
+using System.Collections.ObjectModel;
+
+namespace DalraZo.Apps.Models
+{
+    public class PodModel : PageModel
+    {
+        public string BarTitle { get => Get<string>(); set => Set(value); }
+        public string BarIcon { get => Get<string>(); set => Set(value); }
+        public bool ActionUpdate { get => Get<bool>(); set => Set(value); }
+        public bool IsRefreshing { get => Get<bool>(); set => Set(value); }
+        public ObservableCollection<ActivityItem> Items { get => Get<ObservableCollection<ActivityItem>>(); set => Set(value); }
+    }
+}
