@@ -20,7 +20,7 @@ namespace Server
             ["SQL:EXIT"] = (2001, "Exit"), ["SQL:PROCUNK"] = (2002, "Internal"), ["SQL:USERUNK"] = (2004, "User"),
             ["SQL:DUPLICATE"] = (2008, "Internal"), ["SQL:NOTFOUND"] = (2009, "Internal"), ["SQL:CONFIG"] = (2010, "Internal"),
             ["CGI:REQSESSION"] = (4004, "Permission"), ["CGI:UNKNOWN_TOKEN"] = (4006, "Permission"),
-            ["CGI:BADORIGIN"] = (4007, "Permission"), ["CGI:NUMPARAM"] = (4013, "Internal"),
+            ["CGI:BADORIGIN"] = (4007, "Permission"), ["CGI:BADPARAM"] = (4012, "Internal"), ["CGI:NUMPARAM"] = (4013, "Internal"),
         };
         public string Key { get; }
         public RpcError(string key, string message) : base(message) { Key = key; }
@@ -121,6 +121,10 @@ namespace Server
             catch (RpcError e)
             {
                 return e.Envelope();
+            }
+            catch (Exception e) when (e is JsonException || e is FormatException)
+            {
+                return new RpcError("CGI:BADPARAM", $"{req.Function}: Parámetros malformados `{e.Message}`.").Envelope();
             }
         }
 
