@@ -1,9 +1,10 @@
 // Stand-in for the phone's own state (no real device here): what stubs/Device feeds in from its commands
 // (gps, camera, scan, sign) and what the other stand-ins read; dialogs, toasts and opened links are shown through it.
+// Its namespace is DeviceState, not Device.*: a top-level namespace named Device would hide Xamarin.Forms.Device from the app.
 using System;
 using System.Collections.Generic;
 
-namespace Device.State
+namespace DeviceState
 {
     public static class Phone
     {
