@@ -1,5 +1,5 @@
 // Stand-in for the Xam.Plugin.Geolocator package, which no registry serves: the location is the phone's of
-// stubs/Device (Device.State Phone.Latitude/Longitude, set by the `gps` command). While listening it reports each new
+// stubs/Device (DeviceState Phone.Latitude/Longitude, set by the `gps` command). While listening it reports each new
 // fix once per minimum interval. Only the members the app calls.
 using System;
 using System.Threading;
@@ -20,7 +20,7 @@ namespace Plugin.Geolocator
 
         public double DesiredAccuracy { get; set; }
         public bool IsGeolocationAvailable => true;
-        public bool IsGeolocationEnabled => Device.State.Phone.Latitude.HasValue && Device.State.Phone.Longitude.HasValue;
+        public bool IsGeolocationEnabled => DeviceState.Phone.Latitude.HasValue && DeviceState.Phone.Longitude.HasValue;
         public bool IsListening => timer != null;
 
         public event EventHandler<PositionEventArgs> PositionChanged;
@@ -34,7 +34,7 @@ namespace Plugin.Geolocator
 
         void Report()
         {
-            double? latitude = Device.State.Phone.Latitude, longitude = Device.State.Phone.Longitude;
+            double? latitude = DeviceState.Phone.Latitude, longitude = DeviceState.Phone.Longitude;
             if (latitude == null || longitude == null || (last != null && last.Latitude == latitude && last.Longitude == longitude))
                 return;
             last = new Position { Latitude = latitude.Value, Longitude = longitude.Value };

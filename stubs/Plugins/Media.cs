@@ -1,5 +1,5 @@
 // Stand-in for the Xam.Plugin.Media package (camera capture), which no registry serves: the camera is the phone of
-// stubs/Device, which sees the file the Device's `camera <file>` command names (Device.State Phone.NextCameraImage).
+// stubs/Device, which sees the file the Device's `camera <file>` command names (DeviceState Phone.NextCameraImage).
 // Only the members the app calls.
 using System;
 using System.IO;
@@ -26,7 +26,7 @@ namespace Plugin.Media
         /// nothing in front of the camera the capture is cancelled (null).</summary>
         static MediaFile Capture()
         {
-            string file = Interlocked.Exchange(ref Device.State.Phone.NextCameraImage, null);
+            string file = Interlocked.Exchange(ref DeviceState.Phone.NextCameraImage, null);
             if (file == null || !File.Exists(file))
                 return null;
             string folder = Path.Combine(Path.GetTempPath(), "DalraZo-media");

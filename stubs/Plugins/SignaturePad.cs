@@ -1,5 +1,5 @@
 // Stand-in for the Xamarin.Controls.SignaturePad.Forms package, which no registry serves: the strokes drawn on the pad
-// are the phone's (Device.State Phone.Strokes, added by the Device's `sign` command), rendered to an image with the
+// are the phone's (DeviceState Phone.Strokes, added by the Device's `sign` command), rendered to an image with the
 // SkiaSharp package. Only the members the app calls.
 using System;
 using System.IO;
@@ -17,7 +17,7 @@ namespace SignaturePad.Forms
         /// <summary>A new pad starts blank.</summary>
         public SignaturePadView()
         {
-            lock (Device.State.Phone.Strokes) Device.State.Phone.Strokes.Clear();
+            lock (DeviceState.Phone.Strokes) DeviceState.Phone.Strokes.Clear();
         }
 
         public float StrokeWidth { get; set; } = 2;
@@ -26,7 +26,7 @@ namespace SignaturePad.Forms
 
         public void Clear()
         {
-            lock (Device.State.Phone.Strokes) Device.State.Phone.Strokes.Clear();
+            lock (DeviceState.Phone.Strokes) DeviceState.Phone.Strokes.Clear();
         }
 
         /// <summary>The strokes drawn, on the pad's background and cropped to them with a margin; null while the pad is
@@ -34,7 +34,7 @@ namespace SignaturePad.Forms
         public Task<Stream> GetImageStreamAsync(SignatureImageFormat format)
         {
             (float X, float Y)[][] strokes;
-            lock (Device.State.Phone.Strokes) strokes = Device.State.Phone.Strokes.Where(s => s.Length > 0).ToArray();
+            lock (DeviceState.Phone.Strokes) strokes = DeviceState.Phone.Strokes.Where(s => s.Length > 0).ToArray();
             if (strokes.Length == 0)
                 return Task.FromResult<Stream>(null);
 

@@ -1,6 +1,6 @@
 // Stand-in for the ZXing.Net.Mobile and ZXing.Net.Mobile.Forms packages, which no registry serves (assembly name kept:
 // the XAML names it). The camera is the phone of stubs/Device: while a scanner is on screen it looks at what the camera
-// sees (Device.State Phone.NextScan, or the image file Phone.NextCameraImage decoded with the ZXing.Net package) and
+// sees (DeviceState Phone.NextScan, or the image file Phone.NextCameraImage decoded with the ZXing.Net package) and
 // reports each code found; ZXingBarcodeImageView draws its value with ZXing.Net. Only the members the app calls.
 using System;
 using System.Collections.Generic;
@@ -38,7 +38,7 @@ namespace ZXing.Net.Mobile.Forms
         {
             this.options = options;
             this.found = found;
-            Device.State.Phone.CameraChanged += Look;
+            DeviceState.Phone.CameraChanged += Look;
             timer = new Timer(_ => Look(), null, 0, 200);
         }
 
@@ -58,10 +58,10 @@ namespace ZXing.Net.Mobile.Forms
         /// <summary>A typed scan is taken as read; an image is decoded with ZXing.Net. Either is used up by one look.</summary>
         public static Result Decode(List<BarcodeFormat> formats)
         {
-            string text = Interlocked.Exchange(ref Device.State.Phone.NextScan, null);
+            string text = Interlocked.Exchange(ref DeviceState.Phone.NextScan, null);
             if (text != null)
                 return new Result(text, null, null, formats != null && formats.Count > 0 ? formats[0] : BarcodeFormat.QR_CODE);
-            string file = Interlocked.Exchange(ref Device.State.Phone.NextCameraImage, null);
+            string file = Interlocked.Exchange(ref DeviceState.Phone.NextCameraImage, null);
             if (file == null || !File.Exists(file))
                 return null;
             using (var bitmap = SKBitmap.Decode(file))
@@ -82,7 +82,7 @@ namespace ZXing.Net.Mobile.Forms
 
         public void Dispose()
         {
-            Device.State.Phone.CameraChanged -= Look;
+            DeviceState.Phone.CameraChanged -= Look;
             timer.Dispose();
         }
     }
