@@ -5,16 +5,16 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Xml.Linq;
 using Android.Runtime;
-using Phone = global::Device.State.Phone;
+using Phone = global::DeviceState.Phone;
 
 namespace Android.App
 {
 	public class Application : Android.Content.ContextWrapper
 	{
 		static Android.Content.Context context;
-		public Application () { context ??= this; }
+		/// <summary>The application constructed last is the running one.</summary>
+		public Application () { context = this; }
 		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public static Android.Content.Context Context => context ??= new Application ();
 	}
@@ -28,6 +28,7 @@ namespace Android.App
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public virtual ActionBar ActionBar => actionBar ??= new PlainActionBar ();
 		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState) {}
+		public virtual void OnBackPressed () {}
 		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data) {}
 
 		/// <summary>No activity of another package runs here: it comes back canceled at once, with no data.</summary>
@@ -58,8 +59,8 @@ namespace Android.App
 		internal string message;
 		public Dialog (Android.Content.Context context) {}
 		public virtual void SetCancelable (bool flag) {}
-		public virtual void Show () => Phone.Show (message ?? "");
-		public virtual void Dismiss () {}
+		public virtual void Show () => Phone.Open (this, message ?? "");
+		public virtual void Dismiss () => Phone.Close (this);
 	}
 
 	public class AlertDialog : Dialog
@@ -176,7 +177,7 @@ namespace Android.Content
 		protected ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public override PM.PackageManager PackageManager => PM.PackageManager.Installed;
-		public override string PackageName => PM.PackageManager.Manifest ("package");
+		public override string PackageName => Phone.PackageName;
 		public override Res.AssetManager Assets => Res.AssetManager.App;
 		public override Java.Lang.Object GetSystemService (string name) => services.TryGetValue (name, out var s) ? s : null;
 
@@ -222,22 +223,12 @@ namespace Android.Content.PM
 	{
 		internal static readonly PackageManager Installed = new AppPackages ();
 
-		/// <summary>An attribute of the app's AndroidManifest.xml beside its assemblies, or "" without one.</summary>
-		internal static string Manifest (string attribute)
-		{
-			var file = Path.Combine (AppContext.BaseDirectory, "AndroidManifest.xml");
-			if (!File.Exists (file))
-				return "";
-			var root = XDocument.Load (file).Root;
-			return (string) (root.Attribute (attribute) ?? root.Attribute (XName.Get (attribute, "http://schemas.android.com/apk/res/android"))) ?? "";
-		}
-
 		public abstract PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags);
 
 		sealed class AppPackages : PackageManager
 		{
 			public override PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags) =>
-				new PackageInfo { VersionName = Manifest ("versionName") };
+				new PackageInfo { VersionName = Phone.VersionName };
 		}
 	}
 }

@@ -4,7 +4,7 @@
 using System;
 using System.Threading.Tasks;
 using Android.Runtime;
-using Phone = global::Device.State.Phone;
+using Phone = global::DeviceState.Phone;
 
 namespace Android.Locations
 {

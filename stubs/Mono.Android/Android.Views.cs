@@ -74,6 +74,16 @@ namespace Android.Widget
 		public virtual float TextSize { get; set; } = 14;
 	}
 
+	public enum ToastLength { Short = 0, Long = 1 }
+
+	public class Toast : Java.Lang.Object
+	{
+		readonly string text;
+		Toast (string text) { this.text = text; }
+		public static Toast MakeText (Android.Content.Context context, string text, ToastLength duration) => new Toast (text);
+		public virtual void Show () => global::DeviceState.Phone.Show ("toast: " + text);
+	}
+
 	public class EditText : TextView
 	{
 		public EditText (Android.Content.Context context) : base (context) {}
