@@ -171,7 +171,7 @@ namespace Server
                 case "get_app_control_track_version":
                     return Table(new[] { "version" }, new[] { new object[] { seed["app_version"] } });
                 case "get_config_feature":
-                    var feature = Path.Combine(dataDir, "companies", req.Arg(0), "feature.xml");
+                    var feature = Path.Combine(dataDir, "companies", long.Parse(req.Arg(0)).ToString(), "feature.xml");
                     if (!File.Exists(feature))
                         throw new RpcError("SQL:CONFIG", "No se puede descargar la configuración de la empresa.");
                     return Table(new[] { "config" }, new[] { new object[] { File.ReadAllText(feature) } });
