@@ -47,7 +47,7 @@ namespace IO.Lorvovo.Sdk {
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
-			global::Java.Interop.JniObjectReference native__p0 = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), __args: null);
+			global::Java.Interop.JniObjectReference native__p0 = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 			// The new local reference is handed to this wrapper, which then owns it; it must not
 			// also be deleted here.
 			SetHandle (native__p0.Handle, JniHandleOwnership.TransferLocalRef);

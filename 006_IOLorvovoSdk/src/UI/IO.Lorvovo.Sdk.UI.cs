@@ -525,6 +525,13 @@ namespace Entity.Workflow
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("io/lorvovo/sdk/ui/entity/workflow/WorkflowStep", typeof (WorkflowStep));
 
 
+		// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.ui.entity.workflow']/interface[@name='WorkflowStep.WorkflowStepValidationHandler']"
+		[Register ("io/lorvovo/sdk/ui/entity/workflow/WorkflowStep$WorkflowStepValidationHandler", "", "IO.Lorvovo.Sdk.UI.Entity.Workflow.WorkflowStep/IWorkflowStepValidationHandlerInvoker")]
+		public interface IWorkflowStepValidationHandler : IJavaObject, IDisposable, IJavaPeerable {
+			[Register ("invoke", "(Ljava/lang/Object;)Ljava/lang/Object;", "GetInvoke_Ljava_lang_Object_Handler:IO.Lorvovo.Sdk.UI.Entity.Workflow.WorkflowStep/IWorkflowStepValidationHandlerInvoker, IxroDex.Android.UI")]
+			global::IO.Lorvovo.Sdk.UI.Entity.Workflow.WorkflowStepError Invoke (global::Java.Lang.Object p0);
+		}
+
 		// Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.sdk.ui.entity.workflow']/class[@name='WorkflowStep.WorkflowStepValidationHandler']"
 		[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/entity/workflow/WorkflowStep$WorkflowStepValidationHandler", DoNotGenerateAcw=true)]
 		internal class IWorkflowStepValidationHandlerInvoker : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.Entity.Workflow.WorkflowStep.IWorkflowStepValidationHandler {
@@ -596,7 +603,7 @@ namespace Entity.Workflow
 #pragma warning restore 0169
 
 			IntPtr id_invoke_Ljava_lang_Object_;
-			public unsafe global::Java.Lang.Object Invoke (global::Java.Lang.Object p0)
+			public unsafe global::IO.Lorvovo.Sdk.UI.Entity.Workflow.WorkflowStepError Invoke (global::Java.Lang.Object p0)
 			{
 				// The method ID is looked up on first use and cached for this instance. IDs stay
 				// valid as long as the class is loaded, and the class is held here by class_ref.
@@ -606,7 +613,7 @@ namespace Entity.Workflow
 				__args [0] = new JValue (p0);
 				// TransferLocalRef gives the returned local reference to the new wrapper. A Java
 				// null result comes back as null.
-				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_invoke_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.UI.Entity.Workflow.WorkflowStepError> (JNIEnv.CallObjectMethod  (Handle, id_invoke_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
 				return __rm;
 			}
 

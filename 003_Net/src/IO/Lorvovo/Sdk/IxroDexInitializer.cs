@@ -361,6 +361,20 @@ namespace IO.Lorvovo.Sdk {
 			return __ret;
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk']/class[@name='IxroDexInitializer']/method[@name='contourDetectorType' and count(parameter)=1 and parameter[1][@type='io.lorvovo.sdk.core.contourdetector.ContourDetector.Type']]"
+		[Register ("contourDetectorType", "(Lio/lorvovo/sdk/core/contourdetector/ContourDetector$Type;)Lio/lorvovo/sdk/IxroDexInitializer;", "")]
+		public unsafe global::IO.Lorvovo.Sdk.IxroDexInitializer ContourDetectorType (global::IO.Lorvovo.Sdk.Core.Contourdetector.ContourDetector.Type type)
+		{
+			const string __id = "contourDetectorType.(Lio/lorvovo/sdk/core/contourdetector/ContourDetector$Type;)Lio/lorvovo/sdk/IxroDexInitializer;";
+
+			var __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((type == null) ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+			var __ret = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.IxroDexInitializer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			GC.KeepAlive (type);
+			return __ret;
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk']/class[@name='IxroDexInitializer']/method[@name='usePageStorageSettings' and count(parameter)=1 and parameter[1][@type='io.lorvovo.sdk.persistence.PageStorageSettings']]"
 		[Register ("usePageStorageSettings", "(Lio/lorvovo/sdk/persistence/PageStorageSettings;)Lio/lorvovo/sdk/IxroDexInitializer;", "")]
 		public unsafe global::IO.Lorvovo.Sdk.IxroDexInitializer UsePageStorageSettings (global::IO.Lorvovo.Sdk.Persistence.PageStorageSettings pageStorageSettings)

@@ -133,7 +133,7 @@ namespace IO.Lorvovo.Sdk.Businesscard {
 			// Runs before the base constructor binds the handle, so an object that does not
 			// implement the Java interface throws InvalidCastException and is never wrapped.
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type '{"io.lorvovo.sdk.businesscard.BusinessCardsImageProcessor"}'.");
+				throw new InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type '{"io.lorvovo.sdk.businesscard.BusinessCardsImageProcessor"}'.");
 			return handle;
 		}
 
@@ -235,7 +235,7 @@ namespace IO.Lorvovo.Sdk.Textorientation {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type '{"io.lorvovo.sdk.textorientation.TextOrientationScanner"}'.");
+				throw new InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type '{"io.lorvovo.sdk.textorientation.TextOrientationScanner"}'.");
 			return handle;
 		}
 

@@ -183,5 +183,11 @@ namespace Net.Lanmeno.Snap.Blob {
 			// access; null comes back as null.
 			return global::Android.Runtime.JavaCollection<global::Net.Lanmeno.Snap.Entity.Blob>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("ocrLanguageBlobs.()Ljava/util/Collection;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
+
+		[Register ("languageDetectorBlobs", "()Ljava/util/Collection;", "")]
+		public virtual unsafe global::System.Collections.Generic.ICollection<global::Net.Lanmeno.Snap.Entity.Blob> LanguageDetectorBlobs ()
+		{
+			return global::Android.Runtime.JavaCollection<global::Net.Lanmeno.Snap.Entity.Blob>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("languageDetectorBlobs.()Ljava/util/Collection;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }

@@ -308,6 +308,10 @@ namespace Net.Lanmeno.Snap.Camera {
 		/// <java-name>
 		/// net/lanmeno/snap/camera/BarcodeDetectorFrameHandler$ResultHandler
 		/// </java-name>
+		[global::Android.Runtime.Register ("net/lanmeno/snap/camera/BarcodeDetectorFrameHandler$ResultHandler", "", "Net.Lanmeno.Snap.Camera.BarcodeDetectorFrameHandler/IResultHandlerInvoker")]
+		public interface IResultHandler : IJavaObject, IDisposable, IJavaPeerable {
+		}
+
 		[global::Android.Runtime.Register ("net/lanmeno/snap/camera/BarcodeDetectorFrameHandler$ResultHandler", DoNotGenerateAcw=true)]
 		internal class IResultHandlerInvoker : global::Java.Lang.Object, global::Net.Lanmeno.Snap.Camera.BarcodeDetectorFrameHandler.IResultHandler {
 			/// <summary>

@@ -52,6 +52,22 @@ namespace Net.Lanmeno.Snap.Persistence {
 		/// </summary>
 		protected DocumentStoreStrategy (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		[Register (".ctor", "(Landroid/content/Context;Landroid/content/SharedPreferences;)V", "")]
+		public unsafe DocumentStoreStrategy (global::Android.Content.Context context, global::Android.Content.ISharedPreferences preferences) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [1] = new JniArgumentValue ((preferences == null) ? IntPtr.Zero : ((global::Java.Lang.Object) preferences).Handle);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/content/SharedPreferences;)V", GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Landroid/content/SharedPreferences;)V", this, __args);
+			global::System.GC.KeepAlive (context);
+			global::System.GC.KeepAlive (preferences);
+		}
+
 		/// <summary>
 		/// The delegate is cached in a static field so it stays reachable for as long as Java may
 		/// call through it. A collected delegate would leave the registered native pointer

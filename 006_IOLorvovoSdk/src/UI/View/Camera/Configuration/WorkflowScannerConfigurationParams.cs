@@ -553,7 +553,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Camera.Configuration
 		{
 		}
 
-		public string Key {
+		public unsafe string Key {
 			[Register ("getKey", "()Ljava/lang/String;", "")]
 			get {
 				// Nonvirtual call because the class is sealed and the Java enum defines getKey

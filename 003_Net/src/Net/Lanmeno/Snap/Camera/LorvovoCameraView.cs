@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Net.Lanmeno.Snap.Camera {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='net.lanmeno.snap.camera']/class[@name='LorvovoCameraView']"
+	[global::Android.Runtime.Register ("net/lanmeno/snap/camera/LorvovoCameraView", DoNotGenerateAcw=true)]
+	public partial class LorvovoCameraView : global::Android.Widget.FrameLayout {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("net/lanmeno/snap/camera/LorvovoCameraView", typeof (LorvovoCameraView));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected LorvovoCameraView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
