@@ -11,6 +11,8 @@ using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
+// Every XAML file of the app is compiled and checked at build time.
+[assembly: XamlCompilation(XamlCompilationOptions.Compile)]
 namespace DalraZo
 {
     public partial class App : Application

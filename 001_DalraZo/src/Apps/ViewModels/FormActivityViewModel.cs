@@ -15,6 +15,7 @@ using System.Text.RegularExpressions;
 using ZXing.Net.Mobile.Forms;
 using ZXing;
 using BarcodeFormat = ZXing.BarcodeFormat;
+using Activity = DalraZo.Internal.Activity;
 using ZXing.Mobile;
 using Newtonsoft.Json.Linq;
 using DalraZo.Internal.Database.Models;
