@@ -7,13 +7,20 @@ namespace DalraZo.Tests.Bindings
     /// <summary>Calls through the binding parts 003 and 006 reach the fake Java VM of the Android stand-in.</summary>
     public class BindingCallTests
     {
+        // The fake VM appends under a lock on the list; other tests may be calling Java members meanwhile.
+        static string[] Invoked()
+        {
+            lock (FakeVM.Invoked)
+                return FakeVM.Invoked.ToArray();
+        }
+
         [Fact]
         public void LicenceQueryOf003AnswersNotLicensed()
         {
             var sdk = new Net.Lanmeno.Snap.IxroDex((Android.App.Application) Android.App.Application.Context);
 
             Assert.False(sdk.IsLicenseValid);
-            Assert.Contains("net/lanmeno/snap/IxroDex.isLicenseValid.()Z", FakeVM.Invoked);
+            Assert.Contains("net/lanmeno/snap/IxroDex.isLicenseValid.()Z", Invoked());
         }
 
         [Fact]
@@ -27,7 +34,7 @@ namespace DalraZo.Tests.Bindings
                 workflow,
                 new Dictionary<Java.Lang.Class, Java.Lang.Class>());
 
-            Assert.Contains("io/lorvovo/sdk/ui/view/workflow/WorkflowScannerActivity.newIntent.(Landroid/content/Context;Lio/lorvovo/sdk/ui/view/workflow/configuration/WorkflowScannerConfiguration;Lio/lorvovo/sdk/ui/entity/workflow/Workflow;Ljava/util/HashMap;)Landroid/content/Intent;", FakeVM.Invoked);
+            Assert.Contains("io/lorvovo/sdk/ui/view/workflow/WorkflowScannerActivity.newIntent.(Landroid/content/Context;Lio/lorvovo/sdk/ui/view/workflow/configuration/WorkflowScannerConfiguration;Lio/lorvovo/sdk/ui/entity/workflow/Workflow;Ljava/util/HashMap;)Landroid/content/Intent;", Invoked());
         }
     }
 }
