@@ -2,9 +2,8 @@
 // phone): the members the app calls, answered from the phone state of stubs/Device.State; a dial, a map or a
 // link opened is shown on the Device's screen.
 using System;
-using System.Reflection;
 using System.Threading.Tasks;
-using Device.State;
+using DeviceState;
 
 namespace Xamarin.Essentials
 {
@@ -138,10 +137,10 @@ namespace Xamarin.Essentials
 
     public static class VersionTracking
     {
-        /// <summary>The version of the program that runs the app (stubs/Device).</summary>
+        /// <summary>The installed app's version name.</summary>
         public static string CurrentVersion
         {
-            get { return (Assembly.GetEntryAssembly()?.GetName().Version ?? new Version(1, 0, 0, 0)).ToString(); }
+            get { return Phone.VersionName; }
         }
     }
 }

@@ -334,7 +334,7 @@ namespace DalraZo.Internal
         /// Returns the JToken found at the path, or an empty string when a segment is missing or
         /// JsonConfig is null. Callers must test the type before using the result.
         /// </summary>
-        public object GetParameter(string Parameter)
+        public dynamic GetParameter(string Parameter)
         {
             var delimiter = '/';
             var parameter = Parameter.Split(delimiter);

@@ -76,7 +76,9 @@ namespace DalraZo.Internal
         public static void DownloadConfigPackage(string companyId)
         {
             string path = System.IO.Path.Combine(GetParamValue("activities_mobile", "uri_start_file"), "start.zip");
-            string url = "https://app.config-host.example/" + path;
+            // DALRAZO_SERVER, when set, is the base of every server address the app builds.
+            string server = Environment.GetEnvironmentVariable("DALRAZO_SERVER");
+            string url = (String.IsNullOrEmpty(server) ? "https://app.config-host.example/" : server.TrimEnd('/') + "/") + path;
             try
             {
                 using (var client = new System.Net.WebClient())
@@ -244,7 +246,7 @@ namespace DalraZo.Internal
         /// Returns the raw JToken, or null when the configuration is empty, is not a JSON object,
         /// or has no actionBar.background_color.
         /// </summary>
-        public static object GetNavbarColor(string configName)
+        public static dynamic GetNavbarColor(string configName)
         {
             try
             {

@@ -10,7 +10,7 @@ namespace DalraZo.Internal.Libraries
     public class DataResult
     {
         public List<string> Fields { get; private set; }
-        public List<object[]> Data { get; private set; }
+        public List<dynamic[]> Data { get; private set; }
 
         public DataResult()
         {

@@ -48,7 +48,9 @@ namespace DalraZo.Internal.Libraries
                 {
                     urlRC = "https://www.rpc-service.example/";
                 }
-                return urlRC;
+                // DALRAZO_SERVER, when set, replaces every server address the app builds.
+                string server = Environment.GetEnvironmentVariable("DALRAZO_SERVER");
+                return String.IsNullOrEmpty(server) ? urlRC : server.TrimEnd('/') + "/";
             }
             set { urlRC = value; }
         }
@@ -77,7 +79,7 @@ namespace DalraZo.Internal.Libraries
             // the conversion throws instead.
             if (respuesta.ContainsKey("error"))
             {
-                throw new RCException("ServerError", JsonConvert.DeserializeObject<Dictionary<string, string>>(respuesta["error"].ToString()), true);
+                throw new RCException(JsonConvert.DeserializeObject<Dictionary<string, string>>(respuesta["error"].ToString()), true);
             }
             return respuesta;
         }
@@ -93,7 +95,7 @@ namespace DalraZo.Internal.Libraries
             Dictionary<string, object> respuesta = se.Deserialize<Dictionary<string, object>>(reader);
             if (respuesta.ContainsKey("error"))
             {
-                throw new RCException("ServerError", JsonConvert.DeserializeObject<Dictionary<string, string>>(respuesta["error"].ToString()), true);
+                throw new RCException(JsonConvert.DeserializeObject<Dictionary<string, string>>(respuesta["error"].ToString()), true);
             }
             DataResult r = new DataResult(respuesta);
             return r;
@@ -109,7 +111,7 @@ namespace DalraZo.Internal.Libraries
 
             if (respuesta.ContainsKey("error"))
             {
-                throw new RCException("ServerError", JsonConvert.DeserializeObject<Dictionary<string, string>>(respuesta["error"].ToString()), true);
+                throw new RCException(JsonConvert.DeserializeObject<Dictionary<string, string>>(respuesta["error"].ToString()), true);
             }
             DataResult r = new DataResult(respuesta);
             return r;
@@ -222,7 +224,7 @@ namespace DalraZo.Internal.Libraries
             Dictionary<string, object> respuesta = se.Deserialize<Dictionary<string, object>>(reader);
             if (respuesta.ContainsKey("error"))
             {
-                throw new RCException("ServerError", JsonConvert.DeserializeObject<Dictionary<string, string>>(respuesta["error"].ToString()), true);
+                throw new RCException(JsonConvert.DeserializeObject<Dictionary<string, string>>(respuesta["error"].ToString()), true);
             }
             DataResult r = new DataResult(respuesta);
             return r;
@@ -238,7 +240,7 @@ namespace DalraZo.Internal.Libraries
 
             if (respuesta.ContainsKey("error"))
             {
-                throw new RCException("ServerError", JsonConvert.DeserializeObject<Dictionary<string, string>>(respuesta["error"].ToString()), true);
+                throw new RCException(JsonConvert.DeserializeObject<Dictionary<string, string>>(respuesta["error"].ToString()), true);
             }
             DataResult r = new DataResult(respuesta);
             return r;

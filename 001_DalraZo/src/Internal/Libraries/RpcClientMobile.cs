@@ -35,7 +35,7 @@ namespace DalraZo.Internal.Libraries
 
             // A company-specific "domain_name" setting, when non-empty, replaces the default host
             // and is always used over https with a trailing slash.
-            if (Internal.Database.Config.GetInitConfiguration("domain_name", long.Parse(Core.session.UserCompanyId)) != "" ) { RcUrl = "https://" + Internal.Database.Config.GetInitConfiguration("domain_name", long.Parse(Core.session.UserCompanyId)) + @"/"; }
+            if (Internal.Config.GetInitConfiguration("domain_name", long.Parse(Core.session.UserCompanyId)) != "" ) { RcUrl = "https://" + Internal.Config.GetInitConfiguration("domain_name", long.Parse(Core.session.UserCompanyId)) + @"/"; }
             
 
         }
@@ -64,7 +64,7 @@ namespace DalraZo.Internal.Libraries
                     // Every other RPC error is written to the platform error log before being
                     // rethrown to the caller.
                     var message = ex.Message + ">>Error class:RpcClienteMobile GetDataFileResult:Todas las otras funciones>>" + ex.StackTrace;
-                    DependencyService.Get<Interfaces.ErrorLog>().generateNoteLog(message);
+                    DependencyService.Get<ErrorLog>().generateNoteLog(message);
                     throw ex;
                 }
             }
@@ -96,7 +96,7 @@ namespace DalraZo.Internal.Libraries
                 }
                 else {
                     var message = ex.Message + ">>Error class:RpcClienteMobile GetDataResult:Todas las otras funciones>>" + ex.StackTrace;
-                    DependencyService.Get<Interfaces.ErrorLog>().generateNoteLog(message);
+                    DependencyService.Get<ErrorLog>().generateNoteLog(message);
                     throw ex;
                 }
             }
@@ -125,7 +125,7 @@ namespace DalraZo.Internal.Libraries
                 }
                 else {
                     var message = ex.Message + ">>Error class:RpcClienteMobile GetDataFileResult:Sobrecargado>>" + ex.StackTrace;
-                    DependencyService.Get<Interfaces.ErrorLog>().generateNoteLog(message);
+                    DependencyService.Get<ErrorLog>().generateNoteLog(message);
                     throw ex;
                 }
             }
@@ -156,7 +156,7 @@ namespace DalraZo.Internal.Libraries
                 }
                 else {
                     var message = ex.Message + ">>Error class:RpcClienteMobile GetDataResult:Sobrecargado>>" + ex.StackTrace;
-                    DependencyService.Get<Interfaces.ErrorLog>().generateNoteLog(message);
+                    DependencyService.Get<ErrorLog>().generateNoteLog(message);
                     throw ex;
                 }
             }
@@ -186,7 +186,7 @@ namespace DalraZo.Internal.Libraries
                 }
                 else {
                     var message = ex.Message + ">>Error class:RpcClienteMobile GetRequestResult>>" + ex.StackTrace;
-                    DependencyService.Get<Interfaces.ErrorLog>().generateNoteLog(message);
+                    DependencyService.Get<ErrorLog>().generateNoteLog(message);
                     throw ex;
                 }
             }

@@ -10,7 +10,7 @@ namespace DalraZo.Internal.Services
         /// <summary>
         /// Follows the same stamp and escaping rules as PendingQueue.Add.
         /// </summary>
-        public static void Add(Internal.Request req)
+        public static void Add(Request req)
         {
             var stamp = req.Stamp == null ? "CURRENT_TIMESTAMP" : "'" + req.Stamp + "'";
 

@@ -57,7 +57,7 @@ namespace DalraZo.Internal.Services
             return records;
         }
 
-        public static void Add(Internal.Request req)
+        public static void Add(Request req)
         {
             // A missing stamp is stored as the text CURRENT_TIMESTAMP. A given stamp is wrapped in
             // single quotes, so abc becomes 'abc'.
@@ -99,7 +99,7 @@ namespace DalraZo.Internal.Services
         /// <summary>
         /// Stores newValues as the arguments in place of req.Args. Everything else comes from req.
         /// </summary>
-        public static void Add(Internal.Request req, List<string> newValues)
+        public static void Add(Request req, List<string> newValues)
         {
             var stamp = req.Stamp == null ? "CURRENT_TIMESTAMP" : "'" + req.Stamp + "'";
 

@@ -50,13 +50,12 @@ namespace DalraZo.Internal.Database.Models
 		#endregion
 
 		/// <summary>
-		/// The save is not awaited, so last_insert_rowid() can run before the insert lands or after
-		/// another insert, and return a different row id. It is also asked as a separate call, so
-		/// it may not run on the same connection state as the insert.
+		/// The save is waited for, so last_insert_rowid() reads the id of the form just inserted on
+		/// this connection.
 		/// </summary>
-		public Task<int> saveForm(long supplyChainId, long activityDetailId, long stopId, string idEvent, long saved)
+		public Task<int> saveForm(long supplyChainId, long activityDetailId, long stopId, string idEvent, long saved = 0)
         {
-            SaveItemAsync(new FormModel { SupplyChainId = supplyChainId, ActivityDetailId = activityDetailId, StopId = stopId, EventType = idEvent, Saved = saved });
+            SaveItemAsync(new FormModel { SupplyChainId = supplyChainId, ActivityDetailId = activityDetailId, StopId = stopId, EventType = idEvent, Saved = saved }).Wait();
             return database.ExecuteScalarAsync<int>("SELECT last_insert_rowid()");
         }
       
@@ -358,6 +357,14 @@ namespace DalraZo.Internal.Database.Models
     public class PathPicture
     {
         public string Path { get; set; }
+    }
+
+	public class StockActivity
+    {
+        public long SupplyChainId { get; set; }
+        public long LocationId { get; set; }
+        public long ActivityDetailId { get; set; }
+        public long StopId { get; set; }
     }
 
 	public class StockActivityEvent

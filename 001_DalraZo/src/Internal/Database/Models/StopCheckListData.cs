@@ -1,12 +1,9 @@
-using DalraZo.Apps.Core;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using DalraZo.Apps.Database;
 using DalraZo.Apps.Models;
-using static DalraZo.Apps.Database.DBAdapter;
 using Xamarin.Forms.Internals;
 
 namespace DalraZo.Internal.Database.Models
@@ -83,7 +80,7 @@ namespace DalraZo.Internal.Database.Models
             List<CompanyDirectoryModel> dicResponses = new List<CompanyDirectoryModel>();
             // .Result blocks the caller until the query finishes. A null or empty result leaves
             // Responses as a new empty list.
-            dicResponses = db.StopCheckList.GetCompanyDictionary(Core.Core.travel.CompanyId, this.ResponseType).Result;
+            dicResponses = db.StopCheckList.GetCompanyDictionary(Core.travel.CompanyId, this.ResponseType).Result;
             if (dicResponses != null)
             {
                 if (dicResponses.Count <= 0 ) return;
@@ -99,7 +96,7 @@ namespace DalraZo.Internal.Database.Models
             ResponseOptions = new List<CompanyDirectoryModel>();
             List<CompanyDirectoryModel> dicResponsesOptions = new List<CompanyDirectoryModel>();
             
-            dicResponsesOptions = db.StopCheckList.GetResponseOptions(Core.Core.travel.CompanyId, question_id).Result;
+            dicResponsesOptions = db.StopCheckList.GetResponseOptions(Core.travel.CompanyId, question_id).Result;
             if (dicResponsesOptions != null)
             {
                 if (dicResponsesOptions.Count <= 0) return;
@@ -131,7 +128,7 @@ namespace DalraZo.Internal.Database.Models
         public int GetResponseId(string name) {
             int rs = 0;
             List<CompanyDirectoryModel> dicResponses = new List<CompanyDirectoryModel>();
-            dicResponses = db.StopCheckList.GetResponseId(Core.Core.travel.CompanyId, name).Result;
+            dicResponses = db.StopCheckList.GetResponseId(Core.travel.CompanyId, name).Result;
             if (dicResponses != null)
             {
                 if (dicResponses.Count <= 0) return 0;
@@ -152,44 +149,44 @@ namespace DalraZo.Internal.Database.Models
         {
             bool with_form = false;
             bool with_form_rows = false;
-            if (Core.Core.travel.WorkSpace == "with_orders")
-                with_form_rows = Config.LoadConfForAllStops(Core.Core.travel.FlowActive, Core.Core.travel.EventTypeId, "form_stop_checklist_row");
-            if (Core.Core.travel.WorkSpace == "with_orders")
-                with_form = Config.LoadConfForAllStops(Core.Core.travel.FlowActive, Core.Core.travel.EventTypeId, "");
+            if (Core.travel.WorkSpace == "with_orders")
+                with_form_rows = Config.LoadConfForAllStops(Core.travel.FlowActive, Core.travel.EventTypeId, "form_stop_checklist_row");
+            if (Core.travel.WorkSpace == "with_orders")
+                with_form = Config.LoadConfForAllStops(Core.travel.FlowActive, Core.travel.EventTypeId, "");
 
 
-            if ((with_form || with_form_rows) && Core.Core.travel.WorkSpace == "with_orders")
+            if ((with_form || with_form_rows) && Core.travel.WorkSpace == "with_orders")
             {
-                List<FormModel> stops = db.Track.getAllFormsIds((long)Core.Core.travel.ActivityDetailId, (long)Core.Core.travel.EventTypeId).Result;
+                List<FormModel> stops = db.Track.getAllFormsIds(Core.travel.ActivityDetailId, Core.travel.EventTypeId).Result;
                 foreach (FormModel item in stops)
                 {
-                    db.StopCheckList.saveStopChecklist(long.Parse(Core.Core.travel.SupplyChainId), item.StopId, QuestionId, this.ResponseId, this.ResponseAlt);
+                    db.StopCheckList.saveStopChecklist(long.Parse(Core.travel.SupplyChainId), item.StopId, QuestionId, this.ResponseId, this.ResponseAlt);
                 }
             }
             else
-                db.StopCheckList.saveStopChecklist(long.Parse(Core.Core.travel.SupplyChainId), long.Parse(Core.Core.travel.StopId), QuestionId, this.ResponseId, this.ResponseAlt);
+                db.StopCheckList.saveStopChecklist(long.Parse(Core.travel.SupplyChainId), long.Parse(Core.travel.StopId), QuestionId, this.ResponseId, this.ResponseAlt);
 
         }
         public void updateDb() {
             bool with_form = false;
             bool with_form_rows = false;
-            if (Core.Core.travel.WorkSpace == "with_orders")
-                with_form_rows = Config.LoadConfForAllStops(Core.Core.travel.FlowActive, Core.Core.travel.EventTypeId, "form_stop_checklist_row");
-            if (Core.Core.travel.WorkSpace == "with_orders")
-                with_form = Config.LoadConfForAllStops(Core.Core.travel.FlowActive, Core.Core.travel.EventTypeId, "");
+            if (Core.travel.WorkSpace == "with_orders")
+                with_form_rows = Config.LoadConfForAllStops(Core.travel.FlowActive, Core.travel.EventTypeId, "form_stop_checklist_row");
+            if (Core.travel.WorkSpace == "with_orders")
+                with_form = Config.LoadConfForAllStops(Core.travel.FlowActive, Core.travel.EventTypeId, "");
 
 
             // The answer is copied to every stop that getAllFormsIds returns only in the
             // "with_orders" workspace with either flow setting on. Otherwise only the current stop
             // is written. long.Parse throws if SupplyChainId or StopId is not numeric.
-            if ((with_form || with_form_rows) && Core.Core.travel.WorkSpace == "with_orders") {
-                List<FormModel> stops = db.Track.getAllFormsIds((long)Core.Core.travel.ActivityDetailId, (long)Core.Core.travel.EventTypeId).Result;
+            if ((with_form || with_form_rows) && Core.travel.WorkSpace == "with_orders") {
+                List<FormModel> stops = db.Track.getAllFormsIds(Core.travel.ActivityDetailId, Core.travel.EventTypeId).Result;
                 foreach (FormModel item in stops)
                 {
-                    db.StopCheckList.updateStopChecklist( long.Parse(Core.Core.travel.SupplyChainId), item.StopId, QuestionId, this.ResponseId, this.ResponseAlt);
+                    db.StopCheckList.updateStopChecklist( long.Parse(Core.travel.SupplyChainId), item.StopId, QuestionId, this.ResponseId, this.ResponseAlt);
                 }
             } else
-                db.StopCheckList.updateStopChecklist(long.Parse(Core.Core.travel.SupplyChainId), long.Parse(Core.Core.travel.StopId), QuestionId, this.ResponseId, this.ResponseAlt);
+                db.StopCheckList.updateStopChecklist(long.Parse(Core.travel.SupplyChainId), long.Parse(Core.travel.StopId), QuestionId, this.ResponseId, this.ResponseAlt);
         }
 
         /// <summary>
