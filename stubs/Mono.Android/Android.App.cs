@@ -28,8 +28,16 @@ namespace Android.App
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public virtual ActionBar ActionBar => actionBar ??= new PlainActionBar ();
 		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState) {}
+		protected virtual void OnStart () {}
+		public virtual void Finish () {}
 		public virtual void OnBackPressed () {}
 		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data) {}
+
+		internal void Launch ()
+		{
+			OnCreate (null);
+			OnStart ();
+		}
 
 		/// <summary>No activity of another package runs here: it comes back canceled at once, with no data.</summary>
 		public virtual void StartActivityForResult (Android.Content.Intent intent, int requestCode) => OnActivityResult (requestCode, Result.Canceled, null);
@@ -138,6 +146,9 @@ namespace Android.Content
 		public virtual ComponentName Component { get; }
 		public virtual ActivityFlags Flags { get; private set; }
 
+		/// <summary>No extra is ever put here: the SDK activities that would put one don't run.</summary>
+		public virtual System.Collections.IList GetParcelableArrayListExtra (string name) => null;
+
 		public virtual Intent SetFlags (ActivityFlags flags)
 		{
 			Flags = flags;
@@ -181,8 +192,17 @@ namespace Android.Content
 		public override Res.AssetManager Assets => Res.AssetManager.App;
 		public override Java.Lang.Object GetSystemService (string name) => services.TryGetValue (name, out var s) ? s : null;
 
-		/// <summary>Another app's screen (settings, viewer) can't open here: the phone shows what was asked for.</summary>
-		public override void StartActivity (Intent intent) => Phone.Show (intent.Action ?? intent.Component?.Type.Name);
+		/// <summary>
+		/// An activity of the app is created and started as the phone would; another app's screen (settings, viewer)
+		/// can't open here: the phone shows what was asked for.
+		/// </summary>
+		public override void StartActivity (Intent intent)
+		{
+			if (intent.Component != null && typeof (Android.App.Activity).IsAssignableFrom (intent.Component.Type))
+				((Android.App.Activity) Activator.CreateInstance (intent.Component.Type)).Launch ();
+			else
+				Phone.Show (intent.Action ?? intent.Component?.Type.Name);
+		}
 
 		public override ComponentName StartService (Intent service)
 		{

@@ -115,7 +115,7 @@ namespace Android.Runtime
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => FakeVM.MemberId (kls, name, signature);
 		public static IntPtr GetStaticMethodID (IntPtr jclass, string name, string sig) => FakeVM.MemberId (jclass, name, sig);
 		public static IntPtr GetStaticFieldID (IntPtr jclass, string name, string sig) => FakeVM.MemberId (jclass, name, sig);
-		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => FakeVM.Call<IntPtr> (jfieldID);
+		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => FakeVM.StaticField (jfieldID);
 
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => FakeVM.Call<bool> (jmethod);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => FakeVM.Call<bool> (jmethod);

@@ -118,13 +118,20 @@ namespace Android.Graphics
 
 		public sealed class CompressFormat : Java.Lang.Enum
 		{
-			CompressFormat () : base (Java.Interop.FakeVM.NewObject ("android/graphics/Bitmap$CompressFormat"), JniHandleOwnership.TransferLocalRef) {}
-			public static CompressFormat Png { get; } = new CompressFormat ();
+			const string J = "android/graphics/Bitmap$CompressFormat";
+			CompressFormat (string name) : base (Java.Interop.FakeVM.Constant (J, name + ".L" + J + ";"), JniHandleOwnership.TransferLocalRef) {}
+			public static CompressFormat Jpeg { get; } = new CompressFormat ("JPEG");
+			public static CompressFormat Png { get; } = new CompressFormat ("PNG");
 		}
 	}
 
 	public class Point : Java.Lang.Object {}
-	public class PointF : Java.Lang.Object {}
+	public class PointF : Java.Lang.Object
+	{
+		public PointF (float x, float y) { X = x; Y = y; }
+		public float X { get; set; }
+		public float Y { get; set; }
+	}
 	public sealed class Rect : Java.Lang.Object {}
 	public class RectF : Java.Lang.Object {}
 }

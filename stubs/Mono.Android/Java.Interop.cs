@@ -11,7 +11,7 @@ namespace Java.Interop
 	/// <summary>The fake Java VM behind every JNI call of the bindings.</summary>
 	public static class FakeVM
 	{
-		sealed class Instance { public string Class; }
+		sealed class Instance { public string Class, Constant; }
 		sealed class ClassRef { public string Name; }
 
 		static readonly object gate = new object ();
@@ -20,6 +20,7 @@ namespace Java.Interop
 		static readonly Dictionary<IntPtr, object> peers = new Dictionary<IntPtr, object> ();
 		static readonly Dictionary<string, IntPtr> classes = new Dictionary<string, IntPtr> ();
 		static readonly Dictionary<IntPtr, string> memberIds = new Dictionary<IntPtr, string> ();
+		static readonly Dictionary<string, IntPtr> constants = new Dictionary<string, IntPtr> ();
 
 		/// <summary>Java members invoked, as "class.name.signature" (constructors as "class.&lt;init&gt;.signature").</summary>
 		public static readonly List<string> Invoked = new List<string> ();
@@ -83,6 +84,36 @@ namespace Java.Interop
 			Record (m);
 			return default (T);
 		}
+
+		internal static IntPtr StaticField (IntPtr fieldId)
+		{
+			string m;
+			lock (gate)
+				memberIds.TryGetValue (fieldId, out m);
+			Record (m);
+			int dot = m?.IndexOf ('.') ?? -1;
+			return dot < 0 ? IntPtr.Zero : Constant (m.Substring (0, dot), m.Substring (dot + 1));
+		}
+
+		/// <summary>
+		/// A static field "NAME.Lclass;" of its own class is an enum constant, made by the class initializer: one object
+		/// per class and name, the same on every read. Any other static object field is null.
+		/// </summary>
+		internal static IntPtr Constant (string javaClass, string encodedField)
+		{
+			int dot = encodedField.IndexOf ('.');
+			if (dot < 0 || encodedField.Substring (dot + 1) != "L" + javaClass + ";")
+				return IntPtr.Zero;
+			var key = javaClass + "." + encodedField;
+			lock (gate) {
+				if (!constants.TryGetValue (key, out var h))
+					constants [key] = h = New (new Instance { Class = javaClass, Constant = encodedField.Substring (0, dot) });
+				return h;
+			}
+		}
+
+		/// <summary>The name of the enum constant the handle holds, or null.</summary>
+		public static string ConstantName (IntPtr handle) => (Value (handle) as Instance)?.Constant;
 
 		public static void Invoke (string javaClass, string encodedMember) => Record (javaClass + "." + encodedMember);
 
@@ -269,7 +300,12 @@ namespace Java.Interop
 			readonly JniPeerMembers m;
 			internal JniStaticFields (JniPeerMembers members) { m = members; }
 
-			public JniObjectReference GetObjectValue (string encodedMember) => m.Call<JniObjectReference> (encodedMember);
+			public JniObjectReference GetObjectValue (string encodedMember)
+			{
+				m.Call<int> (encodedMember);
+				return new JniObjectReference (FakeVM.Constant (m.JniPeerTypeName, encodedMember), JniObjectReferenceType.Local);
+			}
+
 			public bool GetBooleanValue (string encodedMember) => m.Call<bool> (encodedMember);
 			public int GetInt32Value (string encodedMember) => m.Call<int> (encodedMember);
 			public void SetValue (string encodedMember, JniObjectReference value) => m.Call<int> (encodedMember);

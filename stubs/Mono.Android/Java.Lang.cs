@@ -108,7 +108,7 @@ namespace Java.Lang
 		public string Name ()
 		{
 			FakeVM.Invoke ("java/lang/Enum", "name.()Ljava/lang/String;");
-			return null;
+			return FakeVM.ConstantName (Handle);
 		}
 	}
 

@@ -4,6 +4,7 @@ using System.Reflection;
 using Android.Runtime;
 using Com.Android.Mms.Exif;
 using IO.Lorvovo.Mrzscanner;
+using IO.Lorvovo.Mrzscanner.Model;
 using IO.Lorvovo.Tiffwriter;
 using IO.Lorvovo.Tiffwriter.Model;
 using Java.Interop;
@@ -66,6 +67,15 @@ namespace DalraZo.Tests.Android
             Assert.NotEqual(first.Handle, second.Handle);
             Assert.Same(first, Java.Lang.Object.GetObject<ContourDetector>(first.Handle, JniHandleOwnership.DoNotTransfer));
             Assert.Null(Java.Lang.Object.GetObject<ContourDetector>(IntPtr.Zero, JniHandleOwnership.DoNotTransfer));
+        }
+
+        [Fact]
+        public void AJavaEnumConstantIsOneObjectNamedAfterItsField()
+        {
+            var general = MRZCheckDigitType.MRZCheckDigitTypeGeneral;
+            Assert.Same(general, MRZCheckDigitType.MRZCheckDigitTypeGeneral);
+            Assert.NotSame(general, MRZCheckDigitType.MRZCheckDigitTypeUndefined);
+            Assert.Equal("MRZCheckDigitTypeGeneral", general.Name());
         }
     }
 }
