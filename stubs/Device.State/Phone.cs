@@ -32,9 +32,11 @@ namespace DeviceState
             OnShow?.Invoke(line);
         }
 
+        /// <summary>A dialog comes on screen (and is shown, as a line that flashed, even if it goes at once).</summary>
         public static void Open(object dialog, string text)
         {
             lock (Dialogs) Dialogs.Add((dialog, text));
+            Show(text);
         }
 
         public static void Close(object dialog)
