@@ -6,5 +6,20 @@ namespace DalraZo.Droid {
 		static Resource() {
 			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 		}
+
+		public partial class Raw {
+
+			// aapt's ids for Resources/raw
+			public const int correct = 2130837504;
+
+			public const int error = 2130837505;
+
+			static Raw() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+
+			private Raw() {
+			}
+		}
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DalraZo.Droid.Tools.dbo;
+using rc = DalraZo.Droid.Tools.dbo.rc;
 using DalraZo.Internal.Libraries;
 using Xamarin.Forms;
 
