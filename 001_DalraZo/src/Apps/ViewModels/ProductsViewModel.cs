@@ -134,7 +134,7 @@ namespace DalraZo.Apps.ViewModels
             }
 
             product.ScannedQuantity++;
-            product.DeliveredQuantity = product.ScannedQuantity - product.RejectedQuantity;
+            product.DeliveredQuantity = (int)(product.ScannedQuantity - product.RejectedQuantity);
             product.ScannerType = manual ? "MANUAL" : "SCANNER";
             product.ProcessStatus = 1;
             // A product with units still to scan stays pending (ResultStatus above zero).
@@ -151,8 +151,8 @@ namespace DalraZo.Apps.ViewModels
         /// </summary>
         public void countItems()
         {
-            totalItems = Items.Sum(p => p.PlannedQuantity);
-            itemsOk = Items.Sum(p => Math.Min(p.ScannedQuantity, p.PlannedQuantity));
+            totalItems = (int)Items.Sum(p => (long)p.PlannedQuantity);
+            itemsOk = (int)Items.Sum(p => Math.Min((long)p.ScannedQuantity, p.PlannedQuantity));
             Model.lblGeneralCount = AppResource.ScansCompleted + " " + itemsOk + "/" + totalItems;
             Model.progressCount = totalItems > 0 ? (double)itemsOk / totalItems : 0;
         }
