@@ -137,7 +137,7 @@ namespace IxroDex.Xamarin.Android
 
             if (pdfOutputFileUri == null)
             { //no pdf document requested -> just get the OCR text:
-                OcrResult ocrResult = QUAVEDEX.textRecognition.WithoutPDF(ocrLanguages, pages)
+                OcrResult ocrResult = QUAVEDEX.textRecognition.WithoutPDF(pages, ocrLanguages)
                     .Recognize();
                 return ocrResult.RecognizedText;
             }
@@ -150,7 +150,7 @@ namespace IxroDex.Xamarin.Android
                 // runs do not collide in the SDK's store.
                 doc.Id = Java.Util.UUID.RandomUUID().ToString();
 
-                OcrResult ocrResult = QUAVEDEX.textRecognition.WithPDF(ocrLanguages, doc, pages)
+                OcrResult ocrResult = QUAVEDEX.textRecognition.WithPDF(doc, pages, ocrLanguages)
                     .Recognize();
 
                 Java.IO.File tmpSdkPdfFile = null;

@@ -28,7 +28,7 @@ namespace IxroDex.Xamarin.Android.Categories
                 case "SENDER":
                     return PayFormTokenType.Sender;
                 case "SENDER_IBAN":
-                    return PayFormTokenType.SenderIban;
+                    return PayFormTokenType.SenderIBAN;
                 default:
                     return PayFormTokenType.Unknown;
             }
