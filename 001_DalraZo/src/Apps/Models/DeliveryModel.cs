@@ -12,7 +12,7 @@ namespace DalraZo.Apps.Models
     [Table("delivery_pack")]
     public class DeliveryModel : INotifyPropertyChanged
     {
-        int scannedQuantity, rejectedQuantity, pictureQuantity;
+        long scannedQuantity, rejectedQuantity, pictureQuantity;
 
         [PrimaryKey]
         [AutoIncrement]
@@ -27,25 +27,25 @@ namespace DalraZo.Apps.Models
         public string ProductName { get; set; }
         public string ProductSku { get; set; }
         public string IsPictureRequired { get; set; }
-        public int MaxPictureRequired { get; set; }
+        public long MaxPictureRequired { get; set; }
         public string PackageType { get; set; }
         public string PickingCode { get; set; }
-        public int PlannedQuantity { get; set; }
-        public int ScannedQuantity
+        public long PlannedQuantity { get; set; }
+        public long ScannedQuantity
         {
             get { return scannedQuantity; }
             set { scannedQuantity = value; Changed(nameof(ScannedQuantity), nameof(GetScannedQuantity), nameof(Color)); }
         }
-        public int DeliveredQuantity { get; set; }
-        public int PictureQuantity
+        public long DeliveredQuantity { get; set; }
+        public long PictureQuantity
         {
             get { return pictureQuantity; }
             set { pictureQuantity = value; Changed(nameof(PictureQuantity), nameof(QuantityPictures)); }
         }
-        public int ResultStatus { get; set; }
+        public long ResultStatus { get; set; }
         public string RejectionType { get; set; }
         public string RejectionReason { get; set; }
-        public int RejectedQuantity
+        public long RejectedQuantity
         {
             get { return rejectedQuantity; }
             set { rejectedQuantity = value; Changed(nameof(RejectedQuantity), nameof(GetRejectedQuantity), nameof(Color)); }

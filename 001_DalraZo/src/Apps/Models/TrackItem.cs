@@ -15,7 +15,7 @@ namespace DalraZo.Apps.Models
         public long SupplyChainId { get; set; }
         public long ActivityDetailId { get; set; }
         public long LocationId { get; set; }
-        public int LocationType { get; set; }
+        public long LocationType { get; set; }
         public long DeliverySequence { get; set; }
         public string Shipment { get; set; }
         public string ActivityNum { get; set; }
