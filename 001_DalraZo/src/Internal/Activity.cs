@@ -16,6 +16,7 @@ namespace DalraZo.Internal
         public bool ShowOnOntime;
         public bool Postpone;
         public bool DHLValidation;
+        public bool DRAVARIOValidation;
         public int MaxItems;
         public int MaxSecondsTime;
 
@@ -125,6 +126,11 @@ namespace DalraZo.Internal
             if (config["DHLValidation"] != null)
             {
                 bool.TryParse(config["DHLValidation"].ToString(), out this.DHLValidation);
+            }
+
+            if (config["DRAVARIOValidation"] != null)
+            {
+                bool.TryParse(config["DRAVARIOValidation"].ToString(), out this.DRAVARIOValidation);
             }
 
             if (config["bwscale"] != null)

@@ -22,7 +22,10 @@ namespace DalraZo.Internal
         /// <summary>
         /// Version of the app, sent with every register as mobile_version.
         /// </summary>
-        public static string Version = VersionTracking.CurrentVersion;
+        public static string Version
+        {
+            get { return VersionTracking.CurrentVersion; }
+        }
 
         public static class session
         {

@@ -31,6 +31,14 @@ namespace DalraZo.Internal.Database.Models
         public long response_min { set; get; } = 0;
         public long response_max { set; get; } = 0;
         public long response_bool { set; get; } = 0;
+        /// <summary>
+        /// Number and decimal answers are typed on the numeric keyboard, any other on the default
+        /// one.
+        /// </summary>
+        public Xamarin.Forms.Keyboard Keyboard
+        {
+            get { return ResponseType == "NUMBER_RESPONSE" || ResponseType == "DECIMAL_RESPONSE" ? Xamarin.Forms.Keyboard.Numeric : Xamarin.Forms.Keyboard.Default; }
+        }
         public List<CompanyDirectoryModel> ResponseOptions {set;get;}
         public List<CompanyDirectoryModel> Responses { set; get; }
         public string _ResponseAlt = "";
