@@ -27,6 +27,7 @@ namespace Android.App
 		public Activity () {}
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public virtual ActionBar ActionBar => actionBar ??= new PlainActionBar ();
+		public Application Application => (Application) Application.Context;
 		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState) {}
 		protected virtual void OnStart () {}
 		public virtual void Finish () {}

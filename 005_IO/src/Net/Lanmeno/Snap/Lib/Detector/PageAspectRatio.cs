@@ -27,5 +27,20 @@ namespace Net.Lanmeno.Snap.Lib.Detector {
 		}
 
 		protected PageAspectRatio (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "(DD)V", "")]
+		public unsafe PageAspectRatio (double width, double height) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "(DD)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (width);
+			__args [1] = new JniArgumentValue (height);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+		}
 	}
 }
