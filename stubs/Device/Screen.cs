@@ -75,7 +75,7 @@ namespace DeviceHost
 				case MasterDetailPage masterDetail:
 					if (masterDetail.IsPresented)
 					{
-						Line("== " + masterDetail.Master.Title + " ==");
+						Line("[☰] == " + masterDetail.Master.Title + " ==");
 						Add("tap", "☰", null, masterDetail, () => masterDetail.IsPresented = false);
 						Content(masterDetail.Master);
 					}
@@ -103,7 +103,7 @@ namespace DeviceHost
 				toolbar.AddRange(shown.ToolbarItems);
 				back |= navigation.StackDepth > 1;
 			}
-			var title = new StringBuilder(menu + (back ? "‹ " : "") + "== " + shown.Title + " ==");
+			var title = new StringBuilder(menu + (back ? "‹ " : "") + "== " + (string.IsNullOrEmpty(shown.Title) ? "(" + shown.GetType().Name + ")" : shown.Title) + " ==");
 			var titleView = NavigationPage.GetTitleView(shown);
 			if (titleView != null && titleView.IsVisible)
 				title.Append(" ").Append(Inline(titleView));
@@ -160,8 +160,9 @@ namespace DeviceHost
 						Add("tap", lastLabel, label.AutomationId, label, () => tap.SendTapped(label));
 					return;
 				case Button button:
-					Line("[" + button.Text + "]" + (button.IsEnabled ? "" : " (disabled)"));
-					Add("tap", button.Text, button.AutomationId, button, () => { if (button.IsEnabled) button.SendClicked(); });
+					var caption = string.IsNullOrEmpty(button.Text) ? "image " + (button.AutomationId ?? Source(button.ImageSource)) : button.Text;
+					Line("[" + caption + "]" + (button.IsEnabled ? "" : " (disabled)"));
+					Add("tap", caption, button.AutomationId, button, () => { if (button.IsEnabled) button.SendClicked(); });
 					return;
 				case ImageButton imageButton:
 					var name = imageButton.AutomationId ?? Source(imageButton.Source);

@@ -31,8 +31,7 @@ namespace Xamarin.Forms.Platform.Android
 
 		public Assembly[] GetAssemblies()
 		{
-			return assemblies ??= Directory.GetFiles(AppContext.BaseDirectory, "*.dll").Select(Load).Where(a => a != null)
-				.Union(AppDomain.CurrentDomain.GetAssemblies()).ToArray();
+			return assemblies ??= Directory.GetFiles(AppContext.BaseDirectory, "*.dll").Select(Load).Where(a => a != null).ToArray();
 		}
 
 		static Assembly Load(string file)
