@@ -68,7 +68,10 @@ namespace DeviceHost
 				catch (Exception) { continue; }
 				if (!assembly.GetReferencedAssemblies().Any(a => a.Name == "Mono.Android"))
 					continue;
-				var type = assembly.GetTypes().FirstOrDefault(t => t.GetCustomAttribute<global::Android.App.ActivityAttribute>()?.MainLauncher == true);
+				Type[] types;
+				try { types = assembly.GetTypes(); }
+				catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
+				var type = types.FirstOrDefault(t => t.GetCustomAttribute<global::Android.App.ActivityAttribute>()?.MainLauncher == true);
 				if (type != null)
 					return type;
 			}
