@@ -108,6 +108,7 @@ namespace DalraZo.Apps.ViewModels
 						if (arg == true)
 						{
 							await Core.session.LogOut();
+							Application.Current.MainPage = new Views.Login();
 						}
 					});
                     
