@@ -202,6 +202,12 @@ namespace DalraZo.Internal
         /// </summary>
         public static class loaderConfig
         {
+            /// <summary>
+            /// The data sources the screens read. Each is there even when the configuration names
+            /// no function for it, so the screen then calls its own default function.
+            /// </summary>
+            static readonly string[] DataSourceKeys = { "COMPANY_MOBILE_LIST", "FORM_MOBILE", "TRACK_MOBILE_LIST", "PRODUCT_MOBILE_LIST" };
+
             public static bool isLoad { get; set; }
             public static Dictionary<string, DataSource> functions = new Dictionary<string, DataSource>();
             public static Dictionary<string, bool> features = new Dictionary<string, bool>();
@@ -216,7 +222,9 @@ namespace DalraZo.Internal
                 if (isLoad)
                     return;
                 string companyId = string.IsNullOrEmpty(Config.CURRENT_COMPANY_ID) ? session.UserCompanyId : Config.CURRENT_COMPANY_ID;
-                functions = Read<Dictionary<string, DataSource>>("functions", companyId);
+                functions = DataSourceKeys.ToDictionary(key => key, key => new DataSource());
+                foreach (var configured in Read<Dictionary<string, DataSource>>("functions", companyId))
+                    functions[configured.Key] = configured.Value;
                 features = Read<Dictionary<string, bool>>("features", companyId);
                 equivFlow = Read<Dictionary<string, string>>("equivFlow", companyId);
                 isLoad = true;

@@ -77,6 +77,7 @@ namespace DalraZo.Tests.Core
                 Internal.Core.loaderConfig.resetConfig();
                 Assert.Equal("registry_full_track_proof_by_stop_iron_mobile", Internal.Core.loaderConfig.functions["FORM_MOBILE"].FunctionName);
                 Assert.Equal(new[] { "TRACKING" }, Internal.Core.loaderConfig.functions["COMPANY_MOBILE_LIST"].args);
+                Assert.Null(Internal.Core.loaderConfig.functions["TRACK_MOBILE_LIST"].FunctionName);
                 Assert.False(Internal.Core.loaderConfig.features["updateStop"]);
                 Assert.Equal("DELIVERY", Internal.Core.loaderConfig.equivFlow["DELIVERY_RT"]);
             }
