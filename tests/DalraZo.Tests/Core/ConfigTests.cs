@@ -5,7 +5,7 @@ using System.Text;
 using DalraZo.Internal;
 using Xunit;
 
-namespace DalraZo.Tests.Core
+namespace DalraZo.Tests.AppCore
 {
     [Collection("DalraZo core")]
     public class ConfigTests

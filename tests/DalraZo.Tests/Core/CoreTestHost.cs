@@ -13,7 +13,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
 
-namespace DalraZo.Tests.Core
+namespace DalraZo.Tests.AppCore
 {
     /// <summary>
     /// The core tests share the app's static session, its database and the DALRAZO_SERVER setting,

@@ -4,7 +4,7 @@ using DalraZo.Apps.Models;
 using DalraZo.Internal.Database;
 using Xunit;
 
-namespace DalraZo.Tests.Core
+namespace DalraZo.Tests.AppCore
 {
     [Collection("DalraZo core")]
     public class DatabaseTests

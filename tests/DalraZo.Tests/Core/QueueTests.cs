@@ -11,7 +11,7 @@ using DalraZo.Internal.Services;
 using SQLite;
 using Xunit;
 
-namespace DalraZo.Tests.Core
+namespace DalraZo.Tests.AppCore
 {
     [Collection("DalraZo core")]
     public class QueueTests

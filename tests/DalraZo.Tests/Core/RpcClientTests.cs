@@ -6,7 +6,7 @@ using DalraZo.Internal.Libraries;
 using Newtonsoft.Json;
 using Xunit;
 
-namespace DalraZo.Tests.Core
+namespace DalraZo.Tests.AppCore
 {
     [Collection("DalraZo core")]
     public class RpcClientTests
