@@ -13,11 +13,11 @@ namespace DalraZo.Tests.Screens
     {
         /// <summary>
         /// "¿Hay daños?" (yes/no) shows "Describa el daño" (text) when answered YES;
-        /// "Temperatura" (number) is always asked.
+        /// "Temperatura" (number) is always asked. Question ids fit an int, as the branching takes them.
         /// </summary>
         static long SeedQuestions()
         {
-            long c = ScreensApp.NewId(), q = ScreensApp.NewId() * 10;
+            long c = ScreensApp.NewId(), q = ScreensApp.NewId() % 100000000 * 10;
             ScreensApp.UseCompany(c, ("stop_checklist", "{\"actionBar\":{\"title\":{\"visible\":true,\"text\":\"Checklist\"},\"background_color\":[0,52,112]}}"));
             db.CompanyQuestion.SaveItemAsync(new CompanyQuestionModel { Id = q + 1, CompanyId = c, Name = "¿Hay daños?", ResponseType = "BOOLEAN_RESPONSE", Type = "STOP_CHECK_LIST", Order = 1, branched_question = q + 2, response_bool = 1 }).Wait();
             db.CompanyQuestion.SaveItemAsync(new CompanyQuestionModel { Id = q + 2, CompanyId = c, Name = "Describa el daño", ResponseType = "TEXT_RESPONSE", Type = "STOP_CHECK_LIST", Order = 2 }).Wait();
