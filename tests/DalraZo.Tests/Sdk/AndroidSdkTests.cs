@@ -48,6 +48,21 @@ namespace DalraZo.Tests.Sdk
         }
 
         [Fact]
+        public void InitializerStartsTheSdkWithoutMakingALicence()
+        {
+            var app = (global::Android.App.Application)global::Android.App.Application.Context;
+            var storage = Path.Combine(Path.GetTempPath(), "sdkforms-storage");
+            var mark = Mark();
+            QUAVEDEXInitializer.Initialize(app, null, new IxroDex.Xamarin.Forms.QUAVEDEXConfiguration { StorageBaseDirectory = storage });
+
+            var invoked = InvokedSince(mark);
+            Assert.Contains(invoked, m => m.StartsWith("io/lorvovo/sdk/IxroDexInitializer.initialize."));
+            Assert.DoesNotContain(invoked, m => m.StartsWith("io/lorvovo/sdk/IxroDexInitializer.license."));
+            Assert.Equal(Path.Combine(storage, "quavedex-temp"), PlatformExtensions.TempStorageDirectory);
+            Assert.Throws<ArgumentException>(() => QUAVEDEXInitializer.Initialize(app, null, new IxroDex.Xamarin.Forms.QUAVEDEXConfiguration { StorageImageFormat = (CameraImageFormat)7 }));
+        }
+
+        [Fact]
         public void ScreenResultsMapToOperationResults()
         {
             Assert.Equal(OperationResult.Ok, ReadyToUseUi.ToOperationResult(global::Android.App.Result.Ok, 502));
