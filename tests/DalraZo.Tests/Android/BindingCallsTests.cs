@@ -11,7 +11,7 @@ using Java.Interop;
 using Net.Lanmeno.Snap.Lib.Detector;
 using Xunit;
 
-namespace DalraZo.Tests.Android
+namespace DalraZo.Tests.AndroidBindings
 {
     // A call through each binding part's main classes reaches the Java VM as the member its Register attribute names.
     public class BindingCallsTests
