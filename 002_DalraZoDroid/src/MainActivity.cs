@@ -6,7 +6,7 @@ using Xamarin.Forms.Platform.Android;
 namespace DalraZo.Droid
 {
     /// <summary>
-    /// The launcher activity: starts Forms and hands it the shared App.
+    /// The launcher activity: starts Forms and the scanner SDK and hands Forms the shared App.
     /// </summary>
     [Activity(MainLauncher = true)]
     public class MainActivity : FormsAppCompatActivity
@@ -15,6 +15,8 @@ namespace DalraZo.Droid
         {
             base.OnCreate(savedInstanceState);
             Forms.Init(this, savedInstanceState);
+            // No licence key exists here: the scanner SDK starts unlicensed.
+            IxroDex.Xamarin.Forms.QUAVEDEXInitializer.Initialize(Application, null);
             LoadApplication(new App());
         }
     }

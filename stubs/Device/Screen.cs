@@ -222,6 +222,8 @@ namespace DeviceHost
 			if (tap != null)
 			{
 				var label = Inline(view, true);
+				if (label.Length == 0)
+					label = "image " + (view.AutomationId ?? Source(view.Descendants().OfType<Image>().FirstOrDefault()?.Source));
 				Line("[" + label + "]");
 				Add("tap", label, view.AutomationId, view, () => tap.SendTapped(view));
 				return;

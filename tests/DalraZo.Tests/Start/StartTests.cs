@@ -1,3 +1,5 @@
+extern alias server;
+
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -95,7 +97,7 @@ namespace DalraZo.Tests.Start
         /// <summary>stubs/Server with its seed on a free loopback port, the app pointed at it.</summary>
         sealed class TestServer : IDisposable
         {
-            readonly dynamic app = global::Server.Program.Start(new[] { "0" });
+            readonly dynamic app = server::Server.Program.Start(new[] { "0" });
 
             public TestServer()
             {
