@@ -257,7 +257,7 @@ namespace DeviceHost
 				var cell = rows[i];
 				var index = i;
 				var row = cell is ViewCell viewCell ? Inline(viewCell.View) : cell is TextCell textCell ? textCell.Text + (string.IsNullOrEmpty(textCell.Detail) ? "" : " | " + textCell.Detail) : cell.ToString();
-				Line("- " + row);
+				Line("- " + row + (list.SelectedItem != null && Equals(list.SelectedItem, cell.BindingContext) ? " (selected)" : ""));
 				Add("tap", row, cell.AutomationId, cell, () => list.NotifyRowTapped(index, cell));
 			}
 			if (list.FooterElement is View footer)
@@ -282,7 +282,8 @@ namespace DeviceHost
 				content.BindingContext = item;
 				content.Parent = items;
 				var row = Inline(content);
-				Line("- " + row);
+				var selected = items is SelectableItemsView choice && (Equals(choice.SelectedItem, item) || choice.SelectedItems?.Contains(item) == true);
+				Line("- " + row + (selected ? " (selected)" : ""));
 				if (items is SelectableItemsView selectable && selectable.SelectionMode != SelectionMode.None)
 					Add("tap", row, content.AutomationId, content, () => Select(selectable, item));
 			}
