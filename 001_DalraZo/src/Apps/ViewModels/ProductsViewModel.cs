@@ -129,7 +129,7 @@ namespace DalraZo.Apps.ViewModels
             if (product == null || product.ScannedQuantity >= product.PlannedQuantity)
             {
                 DependencyService.Get<IAudio>()?.PlayAudioFile("error.wav");
-                DependencyService.Get<Toast>()?.Show(product == null ? AppResource.ScanNotFound : AppResource.NoMove);
+                DependencyService.Get<Toast>()?.Show(AppResource.ErrorQr);
                 return;
             }
 
