@@ -1,3 +1,5 @@
+extern alias server;
+
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -15,10 +17,10 @@ namespace DalraZo.Tests.Server
         [Fact]
         public async Task A_driver_signs_in_against_the_server_and_sees_the_companies_it_lists_for_them()
         {
-            var server = global::Server.Program.Start(new[] { "0" });
+            var app = server::Server.Program.Start(new[] { "0" });
             try
             {
-                Environment.SetEnvironmentVariable("DALRAZO_SERVER", server.Urls.First() + "/");
+                Environment.SetEnvironmentVariable("DALRAZO_SERVER", app.Urls.First() + "/");
                 using var phone = new TestPhone();
                 phone.Run("type Usuario = drv2");
                 phone.Run("type Contraseña = Drv1#pass");
@@ -36,7 +38,7 @@ namespace DalraZo.Tests.Server
             finally
             {
                 Environment.SetEnvironmentVariable("DALRAZO_SERVER", null);
-                await server.StopAsync();
+                await app.StopAsync();
             }
         }
     }
