@@ -267,7 +267,15 @@ namespace Server
             var trip = trips.FirstOrDefault(t => t["stops"].Any(s => (string)s["stop_id"] == (string)ev["stop_id"]))
                 ?? throw new RpcError("SQL:NOTFOUND", $"Parada {ev["stop_id"]} no encontrada.");
             var supplyChainId = (string)trip["supply_chain_id"];
-            if (Events.Any(r => (string)r["stop_id"] == (string)ev["stop_id"] && (string)r["event_name"] == (string)ev["event_name"]))
+            var registered = Events.FirstOrDefault(r => (string)r["stop_id"] == (string)ev["stop_id"] && (string)r["event_name"] == (string)ev["event_name"]);
+            if (registered != null && ev["latitude"] == null)
+            {
+                // Photos beyond the first 20 follow their event under a short header (no position): they join it.
+                registered["photos"] = (long)registered["photos"] + JArray.Parse(req.Arg(0)).Count;
+                Console.WriteLine($"event {registered["td_id"]}: {registered["photos"]} photo(s) now");
+                return Table(new[] { "td_id" }, new[] { new object[] { registered["td_id"] } });
+            }
+            if (registered != null)
                 throw new RpcError("SQL:EXIT", $"EVENT_PREVIOUSLY_REGISTRED: {ev["event_name"]} ya fue registrado en la parada {ev["stop_id"]}.");
             var record = new JObject
             {
