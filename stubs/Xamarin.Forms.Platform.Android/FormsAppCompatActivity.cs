@@ -134,12 +134,15 @@ namespace Xamarin.Forms.Platform.Android
 
 		public Task<Page> PopModalAsync() => PopModalAsync(true);
 
+		/// <summary>The page leaves the stack at once; the pop completes later, as after the real platform's animation.</summary>
 		public Task<Page> PopModalAsync(bool animated)
 		{
 			var modal = modals[modals.Count - 1];
 			modals.RemoveAt(modals.Count - 1);
 			Refresh();
-			return Task.FromResult(modal);
+			var popped = new TaskCompletionSource<Page>();
+			Device.BeginInvokeOnMainThread(() => popped.SetResult(modal));
+			return popped.Task;
 		}
 
 		public void InsertPageBefore(Page page, Page before) => throw Global();
