@@ -25,7 +25,6 @@ namespace DeviceHost
 		readonly StringBuilder text = new StringBuilder();
 		List<Target> targets = new List<Target>();
 		string lastLabel;
-		int indent;
 
 		public List<Target> Targets => targets;
 		public object Dialog { get; private set; }
@@ -60,7 +59,7 @@ namespace DeviceHost
 
 		void Line(string line)
 		{
-			text.Append(' ', indent * 2).AppendLine(line);
+			text.AppendLine(line);
 		}
 
 		void Add(string kind, string shown, string id, Element element, Action tap, string label = null)
@@ -129,14 +128,11 @@ namespace DeviceHost
 		string Inline(Element view, bool childrenOnly = false)
 		{
 			var start = text.Length;
-			var saved = indent;
-			indent = 0;
 			if (childrenOnly)
 				foreach (var child in ((IElementController)view).LogicalChildren)
 					View(child);
 			else
 				View(view);
-			indent = saved;
 			var shown = text.ToString(start, text.Length - start);
 			text.Length = start;
 			return string.Join(" | ", shown.Split(Environment.NewLine).Select(l => l.Trim()).Where(l => l.Length > 0));
