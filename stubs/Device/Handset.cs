@@ -36,7 +36,9 @@ namespace DeviceHost
 		/// <summary>Starts the app in the folder of this program, with the phone's storage (home folder) in dataFolder.</summary>
 		public static Handset Start(string dataFolder)
 		{
+			// The app's folders as Android gives them: LocalApplicationData and Personal (which .NET answers only if they exist).
 			Directory.CreateDirectory(Path.Combine(dataFolder, ".local", "share"));
+			Directory.CreateDirectory(Path.Combine(dataFolder, "Documents"));
 			Environment.SetEnvironmentVariable("HOME", Path.GetFullPath(dataFolder));
 			Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.GetFullPath(Path.Combine(dataFolder, ".local", "share")));
 			lock (Phone.Dialogs) Phone.Dialogs.Clear();
