@@ -245,6 +245,11 @@ namespace DeviceHost
 				View(header);
 			else if (list.Header is string headerText)
 				Line(headerText);
+			if (list.IsPullToRefreshEnabled)
+			{
+				Line(list.IsRefreshing ? "(refreshing)" : "[↻]");
+				Add("tap", "↻", list.AutomationId, list, list.BeginRefresh);
+			}
 			var rows = list.TemplatedItems;
 			if (rows.Count == 0)
 				Line("(empty list)");
