@@ -3,6 +3,7 @@ using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using DalraZo.Internal;
+using DalraZo.Internal.Database;
 using Xunit;
 
 namespace DalraZo.Tests.AppCore
@@ -53,9 +54,13 @@ namespace DalraZo.Tests.AppCore
                         return LocalServer.Table(new[] { "config" }, new object[] { "<feature name='activities_mobile'><param name='uri_start_file'>cfg/c9101</param><param name='georeference_limit_mts'>150</param></feature>" });
                     case "cfg/c9101/start.zip":
                         return Zip(Package);
-                    case "rpc/ping":
                     case "rpc/get_company_dictionary_list_4_mobile":
+                        return LocalServer.Table(new[] { "id", "company_id", "type", "order", "code", "name" },
+                            new object[] { 910101, 9101, "PERSONAL_ID_TYPE", 1, "INE", "Credencial" }, new object[] { 910102, 9101, "PERSONAL_ID_TYPE", 2, "PAS", "Pasaporte" });
                     case "rpc/get_company_question_list_4_mobile":
+                        return LocalServer.Table(new[] { "id", "company_id", "name", "response_type", "maxlength_resp", "type", "order", "code", "branched_question_id", "expected_response_min", "expected_response_max", "expected_response_bool", "company_question_group_id" },
+                            new object[] { 910101, 9101, "¿Sellos intactos?", "BOOLEAN_RESPONSE", 0, "STOP_CHECK_LIST", 1, "Q1", 0, 0, 0, 1, 1 });
+                    case "rpc/ping":
                         return LocalServer.Table(new[] { "id" });
                     default:
                         return 404;
@@ -73,6 +78,11 @@ namespace DalraZo.Tests.AppCore
                 Assert.Contains("\"update\"", Config.GetActivityConfiguration("company"));
                 Assert.Equal("", Config.GetActivityConfiguration("web_view"));
                 Assert.Equal("rpc.local.test", Config.GetInitConfiguration("domain_name", 9101));
+
+                // Loading the company again (as choosing it does) keeps its dictionary and questions.
+                Config.LoadCompanyConfig("9101");
+                QueueTests.Eventually(() => db.CompanyDirectory.GetCompanyDictionary(9101, "PERSONAL_ID_TYPE").Result.Count == 2
+                    && db.CompanyQuestion.GetItemsAsync().Result.Count(q => q.CompanyId == 9101) == 1);
 
                 Internal.Core.loaderConfig.resetConfig();
                 Assert.Equal("registry_full_track_proof_by_stop_iron_mobile", Internal.Core.loaderConfig.functions["FORM_MOBILE"].FunctionName);

@@ -85,9 +85,8 @@ namespace DalraZo.Internal.Database.Models
 		{
 			string query = $@"DELETE FROM company_dictionary WHERE CompanyId = ?";
 
-			// The delete task is neither awaited nor returned, so callers cannot tell when the
-			// rows are gone.
-			Task<int> result = database.ExecuteScalarAsync<int>(query, new object[] { companyId });
+			// Waited for, so the rows saved next are not removed by it.
+			int result = database.ExecuteScalarAsync<int>(query, new object[] { companyId }).Result;
 		}
 
 		/// <summary>

@@ -66,8 +66,8 @@ namespace DalraZo.Internal.Database.Models
 		{
 			string query = $@"DELETE FROM company_question WHERE CompanyId = ?";
 
-			// Not awaited: the delete runs in the background and its row count is discarded.
-			Task<int> result = database.ExecuteScalarAsync<int>(query, new object[] { companyId });
+			// Waited for, so the rows saved next are not removed by it; its row count is discarded.
+			int result = database.ExecuteScalarAsync<int>(query, new object[] { companyId }).Result;
 		}
 
 	}
