@@ -165,6 +165,15 @@ namespace DeviceHost
 					Line("[image " + name + "]");
 					Add("tap", name, imageButton.AutomationId, imageButton, () => { if (imageButton.IsEnabled) imageButton.SendClicked(); });
 					return;
+				case ZXing.Net.Mobile.Forms.ZXingBarcodeImageView barcode:
+					Line("[barcode " + barcode.BarcodeValue + "]");
+					return;
+				case SignaturePad.Forms.SignaturePadView pad:
+					Line("[signature pad " + pad.CaptionText + "]");
+					return;
+				case Octane.Xamarin.Forms.VideoPlayer.VideoPlayer video:
+					Line("[video " + video.Source + "]");
+					return;
 				case Image image:
 					if (tap == null)
 						return;
