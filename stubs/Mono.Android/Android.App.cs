@@ -19,7 +19,7 @@ namespace Android.App
 		public static Android.Content.Context Context => context ??= new Application ();
 	}
 
-	public enum Result { Canceled = 0, FirstUser = 1, Ok = -1 }
+	public enum Result { Canceled = 0, Ok = -1 }
 
 	public class Activity : Android.Views.ContextThemeWrapper
 	{
@@ -78,7 +78,7 @@ namespace Android.App
 		public void SetMessage (string message) => this.message = message;
 	}
 
-	public enum ProgressDialogStyle { Spinner = 0, Horizontal = 1 }
+	public enum ProgressDialogStyle { Spinner = 0 }
 
 	public class ProgressDialog : AlertDialog
 	{
@@ -91,8 +91,8 @@ namespace Android.App
 		internal string Title, Text;
 	}
 
-	public enum NotificationImportance { None = 0, Min = 1, Low = 2, Default = 3, High = 4 }
-	public enum NotificationPriority { Min = -2, Low = -1, Default = 0, High = 1, Max = 2 }
+	public enum NotificationImportance { Low = 2 }
+	public enum NotificationPriority { High = 1 }
 
 	public sealed class NotificationChannel : Java.Lang.Object
 	{
@@ -129,7 +129,7 @@ namespace Android.App
 
 namespace Android.Content
 {
-	[Flags] public enum ActivityFlags { NewTask = 0x10000000, ClearTop = 0x4000000 }
+	[Flags] public enum ActivityFlags { NewTask = 0x10000000 }
 
 	public sealed class ComponentName : Java.Lang.Object
 	{
@@ -232,7 +232,7 @@ namespace Android.Content
 
 namespace Android.Content.PM
 {
-	[Flags] public enum ForegroundService { None = 0, TypeDataSync = 1, TypeMediaPlayback = 2, TypePhoneCall = 4, TypeLocation = 8 }
+	[Flags] public enum ForegroundService { TypeLocation = 8 }
 	[Flags] public enum PackageInfoFlags { Activities = 1 }
 
 	public class PackageInfo : Java.Lang.Object
@@ -305,7 +305,7 @@ namespace Android.OS
 		}
 	}
 
-	public enum BuildVersionCodes { O = 26, P = 28, Q = 29, R = 30 }
+	public enum BuildVersionCodes { O = 26, R = 30 }
 
 	public sealed class Bundle : Java.Lang.Object {}
 	public class Environment : Java.Lang.Object {}

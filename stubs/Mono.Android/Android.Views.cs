@@ -97,11 +97,6 @@ namespace Android.Graphics
 	{
 		readonly int argb;
 		Color (int argb) { this.argb = argb; }
-		public byte A => (byte) (argb >> 24);
-		public byte R => (byte) (argb >> 16);
-		public byte G => (byte) (argb >> 8);
-		public byte B => (byte) argb;
-		public int ToArgb () => argb;
 		public static Color Argb (int alpha, int red, int green, int blue) => new Color (alpha << 24 | red << 16 | green << 8 | blue);
 		public static Color Transparent => new Color (0);
 		public static Color DarkSeaGreen => new Color (unchecked ((int) 0xFF8FBC8F));

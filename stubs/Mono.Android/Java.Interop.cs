@@ -166,7 +166,7 @@ namespace Java.Interop
 		JniPeerMembers JniPeerMembers { get; }
 	}
 
-	public enum JniObjectReferenceType { Invalid, Local, Global, WeakGlobal }
+	public enum JniObjectReferenceType { Invalid, Local, Global }
 
 	public struct JniObjectReference
 	{
