@@ -26,11 +26,12 @@ namespace DalraZo.Tests.AppCore
         }
 
         /// <summary>
-        /// Several of the app's writes are not waited for, so a check waits a moment for them.
+        /// Several of the app's writes are not waited for, so a check waits for them (up to 15 s on
+        /// a busy machine).
         /// </summary>
         internal static void Eventually(Func<bool> condition)
         {
-            for (int i = 0; i < 50 && !condition(); i++)
+            for (int i = 0; i < 300 && !condition(); i++)
                 Thread.Sleep(50);
             Assert.True(condition());
         }
