@@ -48,13 +48,16 @@ namespace DalraZo.Tests.AppCore
         public void RequestHashIsTheMD5OfNameAndArgumentsAndSurvivesTheQueue()
         {
             EmptyQueue();
-            var request = new Request("register_stop_checklist_form", new[] { "[{\"question_id\":7}]", "5001" }, 1, false);
-            string expected = Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes("register_stop_checklist_form|[{\"question_id\":7}],5001"))).ToLowerInvariant();
+            // A note with a quote, an apostrophe and a line break, as the event JSON carries it.
+            string note = "[{\"question_id\":7,\"note\":\"caja \\\"rota\\\"\\nO'Brien\"}]";
+            var request = new Request("register_stop_checklist_form", new[] { note, "5001" }, 1, false);
+            string expected = Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes("register_stop_checklist_form|" + note + ",5001"))).ToLowerInvariant();
             Assert.Equal(expected, request.Hash);
-            Assert.NotEqual(request.Hash, new Request("register_stop_checklist_form", new[] { "[{\"question_id\":7}]", "5002" }).Hash);
+            Assert.NotEqual(request.Hash, new Request("register_stop_checklist_form", new[] { note, "5002" }).Hash);
 
             PendingQueue.Add(request);
             var stored = new Request(PendingQueue.GetRecords().Single());
+            Assert.Equal(request.Args, stored.Args);
             Assert.Equal(request.Hash, stored.Hash);
             Assert.Equal(1, stored.FilesCount);
             Assert.Equal(request.Id, stored.Id);

@@ -29,7 +29,7 @@ namespace DalraZo.Internal.Services
             string item = "";
             foreach (string arg in req.Args)
             {
-                item = arg.Replace("\\", "\\\\").Replace("'", "\\'");
+                item = arg;
 
                 // The archive id goes into PendingId, and Pos counts from 0 in the order of
                 // req.Args.

@@ -80,9 +80,9 @@ namespace DalraZo.Internal.Services
             string item = "";
             foreach (string arg in req.Args)
             {
-                // Backslashes are doubled before quotes are escaped, or the backslash added for a
-                // quote would be doubled too. For example, a'b\ is stored as a\'b\\.
-                item = arg.Replace("\\", "\\\\").Replace("'", "\\'");
+                // Stored as given: the row goes in as a parameter and is sent back unchanged, so a
+                // JSON argument (a note with a quote or a line break) stays valid JSON.
+                item = arg;
 
                 var newArg = new PendingArgsModel()
                 {
@@ -118,7 +118,7 @@ namespace DalraZo.Internal.Services
             string item = "";
             foreach (string arg in newValues)
             {
-                item = arg.Replace("\\", "\\\\").Replace("'", "\\'");
+                item = arg;
 
                 var newArg = new PendingArgsModel()
                 {
