@@ -21,6 +21,7 @@ namespace DeviceHost
 	public sealed class Handset
 	{
 		readonly MainLoop main = new MainLoop();
+		readonly string hostDirectory = Environment.CurrentDirectory;
 		global::Android.App.Activity activity;
 		int shownSeen;
 
@@ -48,6 +49,8 @@ namespace DeviceHost
 			Phone.PackageName = (string)manifest.Attribute("package");
 			Phone.VersionName = (string)manifest.Attribute(XNamespace.Get("http://schemas.android.com/apk/res/android") + "versionName");
 			var handset = new Handset();
+			// An app's process works in / on a phone.
+			Environment.CurrentDirectory = "/";
 			lock (Phone.Shown) handset.shownSeen = Phone.Shown.Count;
 			var launcher = Launcher();
 			handset.main.Run(() =>
@@ -144,9 +147,10 @@ namespace DeviceHost
 					Phone.Longitude = double.Parse(numbers[1], CultureInfo.InvariantCulture);
 					break;
 				case "camera":
-					if (!File.Exists(rest))
+					var image = Path.GetFullPath(rest, hostDirectory);
+					if (!File.Exists(image))
 						throw new CommandException("no image file " + rest);
-					Phone.Look(Path.GetFullPath(rest), null);
+					Phone.Look(image, null);
 					break;
 				case "scan":
 					Phone.Look(null, rest);

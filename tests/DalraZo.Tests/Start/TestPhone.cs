@@ -10,7 +10,8 @@ using Xunit;
 
 namespace DalraZo.Tests.Start
 {
-    // The phone sets HOME, XDG_DATA_HOME and DALRAZO_SERVER for the whole process: these tests run alone.
+    // The phone sets HOME, XDG_DATA_HOME and the working directory (the server tests DALRAZO_SERVER) for the whole
+    // process: these tests run alone.
     [CollectionDefinition("Phone", DisableParallelization = true)]
     public class PhoneCollection { }
 
@@ -19,6 +20,7 @@ namespace DalraZo.Tests.Start
         readonly PhoneContext context = new PhoneContext();
         readonly object handset;
         readonly string home = Environment.GetEnvironmentVariable("HOME"), data = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+        readonly string directory = Environment.CurrentDirectory;
 
         public TestPhone(string storage = null)
         {
@@ -58,6 +60,7 @@ namespace DalraZo.Tests.Start
         {
             Environment.SetEnvironmentVariable("HOME", home);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
+            Environment.CurrentDirectory = directory;
         }
 
         sealed class PhoneContext : AssemblyLoadContext
