@@ -121,7 +121,7 @@ namespace DalraZo.Apps.ViewModels
             {
                 // Failures such as a device without a dialer or an invalid number are shown as a
                 // popup. The push is not awaited.
-                PhoneDialer.Open(Activity.GetParameter("actionBar/buttons/call/tel"));
+                PhoneDialer.Open((string)Activity.GetParameter("actionBar/buttons/call/tel"));
             }
             catch (Exception ex)
             {
@@ -133,7 +133,7 @@ namespace DalraZo.Apps.ViewModels
         {
             try
             {
-                await Launcher.OpenAsync(Activity.GetParameter("actionBar/buttons/chat/enlace"));
+                await Launcher.OpenAsync((string)Activity.GetParameter("actionBar/buttons/chat/enlace"));
             }
             catch (Exception ex)
             {

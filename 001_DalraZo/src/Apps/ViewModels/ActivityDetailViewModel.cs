@@ -182,7 +182,7 @@ namespace DalraZo.Apps.ViewModels
         {
             try
             {
-                PhoneDialer.Open(Activity.GetParameter("actionBar/buttons/call/tel"));
+                PhoneDialer.Open((string)Activity.GetParameter("actionBar/buttons/call/tel"));
             }
             catch (Exception e)
             {
@@ -195,7 +195,7 @@ namespace DalraZo.Apps.ViewModels
             {
                 // Any failure to launch the chat link shows one fixed message. The exception text
                 // is not shown.
-                await Launcher.OpenAsync(Activity.GetParameter("actionBar/buttons/chat/enlace"));
+                await Launcher.OpenAsync((string)Activity.GetParameter("actionBar/buttons/chat/enlace"));
             }
             catch (Exception)
             {
