@@ -200,7 +200,7 @@ namespace DalraZo.Apps.ViewModels
         private bool UpdateDbCompanyList(DataResult resultCompany)
         {
    
-            db.Company.DeleteAllItemAsync();
+            db.Company.DeleteAllItemAsync().Wait();
             if (resultCompany == null || resultCompany.Data.Count < 1)
             {
                 return false;
