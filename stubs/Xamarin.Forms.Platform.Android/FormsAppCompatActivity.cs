@@ -1,6 +1,7 @@
 // Stand-in for Xamarin.Forms' Android activity and platform: the application's pages are not drawn as Android views;
-// the platform keeps the modal stack, sends Appearing/Disappearing as pages come on and go off screen, routes the back
-// button, and puts alerts, action sheets and prompts on the phone's screen (DeviceState.Phone.Dialogs) until answered.
+// the platform keeps the modal stack, sends Appearing/Disappearing as pages come on and go off screen (a page with a
+// renderer of its own gets it then), routes the back button, and puts alerts, action sheets and prompts on the phone's
+// screen (DeviceState.Phone.Dialogs) until answered.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -39,6 +40,7 @@ namespace Xamarin.Forms.Platform.Android
 		readonly Application application;
 		readonly List<Page> modals = new List<Page>();
 		List<Page> shown = new List<Page>();
+		readonly Dictionary<Page, PageRenderer> renderers = new Dictionary<Page, PageRenderer>();
 		bool refreshPosted;
 
 		public Platform(Application application)
@@ -101,6 +103,12 @@ namespace Xamarin.Forms.Platform.Android
 				foreach (var page in now)
 				{
 					page.IsPlatformEnabled = true;
+					var renderer = Registrar.Registered.GetHandlerType(page.GetType());
+					if (renderer != null && typeof(PageRenderer).IsAssignableFrom(renderer) && !renderers.ContainsKey(page))
+					{
+						renderers[page] = (PageRenderer)Activator.CreateInstance(renderer, Forms.Context);
+						renderers[page].SetElement(page);
+					}
 					page.SendAppearing();
 				}
 			});

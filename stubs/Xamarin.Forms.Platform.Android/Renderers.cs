@@ -1,5 +1,7 @@
 // Stand-in for the renderer base classes of Xamarin.Forms' Android platform that the app's custom renderers derive
-// from; no native views are made here, so no renderer is created and Control stays empty.
+// from; no native views are made here: only a page with a renderer of its own gets it (the platform sets its element
+// when the page comes on screen), and Control stays empty.
+using System;
 using System.ComponentModel;
 using Android.Content;
 
@@ -22,11 +24,36 @@ namespace Xamarin.Forms.Platform.Android
 
 		public void SetElement(TElement element)
 		{
+			var old = Element;
 			Element = element;
 			element.PropertyChanged += OnElementPropertyChanged;
+			OnElementChanged(new ElementChangedEventArgs<TElement>(old, element));
+		}
+
+		protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e)
+		{
 		}
 
 		protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+		}
+	}
+
+	public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element
+	{
+		public ElementChangedEventArgs(TElement oldElement, TElement newElement)
+		{
+			OldElement = oldElement;
+			NewElement = newElement;
+		}
+
+		public TElement OldElement { get; }
+		public TElement NewElement { get; }
+	}
+
+	public class PageRenderer : VisualElementRenderer<Page>
+	{
+		public PageRenderer(Context context) : base(context)
 		{
 		}
 	}
