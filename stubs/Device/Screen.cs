@@ -267,6 +267,8 @@ namespace DeviceHost
 				var cell = rows[i];
 				var index = i;
 				var row = cell is ViewCell viewCell ? Inline(viewCell.View) : cell is TextCell textCell ? textCell.Text + (string.IsNullOrEmpty(textCell.Detail) ? "" : " | " + textCell.Detail) : cell.ToString();
+				if (row.Length == 0)
+					row = "[image " + (i + 1) + "]";
 				Line("- " + row + (list.SelectedItem != null && Equals(list.SelectedItem, cell.BindingContext) ? " (selected)" : ""));
 				Add("tap", row, cell.AutomationId, cell, () => list.NotifyRowTapped(index, cell));
 			}
@@ -292,6 +294,8 @@ namespace DeviceHost
 				content.BindingContext = item;
 				content.Parent = items;
 				var row = Inline(content);
+				if (row.Length == 0)
+					row = "[image " + (source.IndexOf(item) + 1) + "]";
 				var selected = items is SelectableItemsView choice && (Equals(choice.SelectedItem, item) || choice.SelectedItems?.Contains(item) == true);
 				Line("- " + row + (selected ? " (selected)" : ""));
 				if (items is SelectableItemsView selectable && selectable.SelectionMode != SelectionMode.None)
