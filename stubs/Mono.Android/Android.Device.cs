@@ -79,7 +79,30 @@ namespace Android.Media
 		public virtual void Start () {}
 	}
 
-	public class MediaRecorder : Java.Lang.Object {}
+	public enum VideoSource { Default = 0, Camera = 1 }
+	public enum OutputFormat { Mpeg4 = 2 }
+	public enum VideoEncoder { H264 = 2 }
+
+	/// <summary>Records what the phone's camera sees: at Stop, the image in front of it is the recording.</summary>
+	public class MediaRecorder : Java.Lang.Object
+	{
+		string outputFile;
+		public virtual void SetVideoSource (VideoSource videoSource) {}
+		public virtual void SetOutputFormat (OutputFormat outputFormat) {}
+		public virtual void SetVideoEncoder (VideoEncoder videoEncoder) {}
+		public virtual void SetOutputFile (string path) => outputFile = path;
+		public virtual void Prepare () {}
+		public virtual void Start () {}
+
+		public virtual void Stop ()
+		{
+			var seen = Phone.NextCameraImage;
+			if (seen != null && outputFile != null && System.IO.File.Exists (seen))
+				System.IO.File.Copy (seen, outputFile, true);
+		}
+
+		public virtual void Release () {}
+	}
 }
 
 namespace Android.Net
