@@ -1,0 +1,72 @@
+extern alias server;
+
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using DalraZo.Tests.Start;
+using Xunit;
+
+namespace DalraZo.Tests.Fixes
+{
+    /// <summary>
+    /// Faults seen on the Device and mended in the screens, driven again on the Device against stubs/Server.
+    /// </summary>
+    [Collection("Phone")]
+    public class FixesTests
+    {
+        static async Task OnPhone(Action<TestPhone> drive)
+        {
+            var app = server::Server.Program.Start(new[] { "0" });
+            try
+            {
+                Environment.SetEnvironmentVariable("DALRAZO_SERVER", app.Urls.First() + "/");
+                using var phone = new TestPhone();
+                phone.Run("gps 19.43 -99.13");
+                phone.Run("type Usuario = drv1");
+                phone.Run("type Contraseña = Drv1#pass");
+                phone.Run("tap Iniciar sesión");
+                phone.Run("tap Logistica Sur");
+                phone.Run("tap OK");
+                phone.Run("tap SHP6001");
+                phone.Run("tap OK");
+                drive(phone);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("DALRAZO_SERVER", null);
+                await app.StopAsync();
+            }
+        }
+
+        [Fact]
+        public Task The_stops_support_buttons_dial_the_configured_number_and_open_the_chat_link() => OnPhone(phone =>
+        {
+            Assert.Contains("» dial 5550000", phone.Run("tap Llamar"));
+            Assert.Contains("» open https://chat.example/soporte", phone.Run("tap Chat"));
+        });
+
+        [Fact]
+        public Task A_product_rejection_opens_cleanly_and_a_checklist_answer_shows_when_it_opens_again() => OnPhone(phone =>
+        {
+            phone.Run("tap Super Oriente");
+            phone.Run("tap OK");
+            phone.Run("tap Selecciona un evento");
+            phone.Run("answer Entregado");
+            phone.Run("tap Registrar");
+            phone.Run("tap ORD-2001");
+            phone.Run("tap OK");
+
+            phone.Run("tap Contestar");
+            phone.Run("pick Estado de la mercancia = Regular");
+            phone.Run("back");
+            Assert.Contains("Estado de la mercancia | picker Elige una respuesta: Regular", phone.Run("tap Contestar"));
+            phone.Run("back");
+
+            phone.Run("tap Escanear productos");
+            phone.Run("tap Leche");
+            var reject = phone.Run("answer Rechazo");
+            Assert.Contains("(RejectProduct)", reject);
+            Assert.DoesNotContain("app error", reject);
+        });
+    }
+}
