@@ -238,7 +238,8 @@ namespace DeviceHost
 			}
 		}
 
-		/// <summary>Idle: the main thread ran nothing for a moment, no progress dialog is up and no work is queued.</summary>
+		/// <summary>Idle: the main thread ran nothing for a moment, no progress dialog is up, no work is queued and the
+		/// screen shows nothing at work.</summary>
 		void WaitIdle()
 		{
 			var end = Environment.TickCount64 + 30000;
@@ -247,7 +248,7 @@ namespace DeviceHost
 				Thread.Sleep(20);
 				bool progress;
 				lock (Phone.Dialogs) progress = Phone.Dialogs.Any(d => d.Dialog is global::Android.App.ProgressDialog);
-				if (!progress && main.QuietFor(300) && ThreadPool.PendingWorkItemCount == 0)
+				if (!progress && main.QuietFor(300) && ThreadPool.PendingWorkItemCount == 0 && !Read().Busy)
 					return;
 			}
 		}

@@ -28,6 +28,8 @@ namespace DeviceHost
 
 		public List<Target> Targets => targets;
 		public object Dialog { get; private set; }
+		/// <summary>The screen shows the app at work (a running activity indicator, a list refreshing).</summary>
+		public bool Busy { get; private set; }
 
 		public override string ToString() => text.ToString();
 
@@ -156,7 +158,8 @@ namespace DeviceHost
 						Add("tap", lastLabel, label.AutomationId, label, () => tap.SendTapped(label));
 					return;
 				case Button button:
-					var caption = string.IsNullOrEmpty(button.Text) ? "image " + (button.AutomationId ?? Source(button.ImageSource)) : button.Text;
+					var caption = string.IsNullOrEmpty(button.Text) ? "image " + (button.AutomationId ?? Source(button.ImageSource))
+						: button.Text.All(c => c >= '\uE000' && c <= '\uF8FF') ? "icon " + string.Concat(button.Text.Select(c => ((int)c).ToString("x"))) : button.Text;
 					Line("[" + caption + "]" + (button.IsEnabled ? "" : " (disabled)"));
 					Add("tap", caption, button.AutomationId, button, () => { if (button.IsEnabled) button.SendClicked(); });
 					return;
@@ -210,6 +213,7 @@ namespace DeviceHost
 				case ActivityIndicator indicator:
 					if (indicator.IsRunning)
 						Line("(loading)");
+					Busy |= indicator.IsRunning;
 					return;
 				case ProgressBar progress:
 					Line("progress " + Math.Round(progress.Progress * 100) + "%");
@@ -257,6 +261,7 @@ namespace DeviceHost
 			if (list.IsPullToRefreshEnabled)
 			{
 				Line(list.IsRefreshing ? "(refreshing)" : "[↻]");
+				Busy |= list.IsRefreshing;
 				Add("tap", "↻", list.AutomationId, list, list.BeginRefresh);
 			}
 			var rows = list.TemplatedItems;
