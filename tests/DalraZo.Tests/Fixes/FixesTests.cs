@@ -14,7 +14,7 @@ namespace DalraZo.Tests.Fixes
     [Collection("Phone")]
     public class FixesTests
     {
-        static async Task OnPhone(Action<TestPhone> drive)
+        static async Task OnPhone(Action<TestPhone> drive, string company = "Logistica Sur", string trip = "SHP6001")
         {
             var app = server::Server.Program.Start(new[] { "0" });
             try
@@ -25,9 +25,9 @@ namespace DalraZo.Tests.Fixes
                 phone.Run("type Usuario = drv1");
                 phone.Run("type Contraseña = Drv1#pass");
                 phone.Run("tap Iniciar sesión");
-                phone.Run("tap Logistica Sur");
+                phone.Run("tap " + company);
                 phone.Run("tap OK");
-                phone.Run("tap SHP6001");
+                phone.Run("tap " + trip);
                 phone.Run("tap OK");
                 drive(phone);
             }
@@ -68,5 +68,17 @@ namespace DalraZo.Tests.Fixes
             Assert.Contains("(RejectProduct)", reject);
             Assert.DoesNotContain("app error", reject);
         });
+
+        [Fact]
+        public Task The_stops_offered_by_the_form_open_the_map_to_them() => OnPhone(phone =>
+        {
+            phone.Run("tap Tienda Norte");
+            phone.Run("tap OK");
+            phone.Run("tap Selecciona un evento");
+            phone.Run("answer Llegada");
+            phone.Run("tap Registrar");
+            Assert.Contains("- 700131 | DELIVERY | Tienda Norte | PED-1003 | [Ir]", phone.Run("tap Seleccionar"));
+            Assert.Contains("» map 25.6866, -100.3161 (Driving)", phone.Run("tap Ir"));
+        }, "Transportes Norte", "SHP5001");
     }
 }

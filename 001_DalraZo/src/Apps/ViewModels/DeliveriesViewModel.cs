@@ -123,7 +123,9 @@ namespace DalraZo.Apps.ViewModels
                         ActivityDetailId = item.ActivityDetailId,
                         TypeFlow = item.TypeFlow,
                         LocationName = item.LocationName,
-                        ActivityNum = item.ActivityNum
+                        ActivityNum = item.ActivityNum,
+                        Latitude = item.Latitude,
+                        Longitude = item.Longitude
                     });
                     
                 }

@@ -176,15 +176,17 @@ namespace DalraZo.Apps.ViewModels
 
                 foreach (var itemActivityTrack in activitiesTrackResult)
                 {
-                    // Only these five fields are copied into the new item; all other fields keep
-                    // their defaults.
+                    // Only these fields are copied into the new item; all other fields keep their
+                    // defaults.
                     ItemsCollection.Add(new ActivityItem
                     {
                         StopId = itemActivityTrack.StopId,
                         ActivityDetailId = itemActivityTrack.ActivityDetailId,
                         TypeFlow = itemActivityTrack.TypeFlow,
                         LocationName = itemActivityTrack.LocationName,
-                        ActivityNum = itemActivityTrack.ActivityNum
+                        ActivityNum = itemActivityTrack.ActivityNum,
+                        Latitude = itemActivityTrack.Latitude,
+                        Longitude = itemActivityTrack.Longitude
                     });
                 }
 
