@@ -1,9 +1,8 @@
-extern alias server;
-
 using System;
 using System.Linq;
 using System.Threading.Tasks;
 using DalraZo.Tests.Start;
+using DalraZo.Tests.Jobs;
 using Xunit;
 
 namespace DalraZo.Tests.Fixes
@@ -16,26 +15,17 @@ namespace DalraZo.Tests.Fixes
     {
         static async Task OnPhone(Action<TestPhone> drive, string company = "Logistica Sur", string trip = "SHP6001")
         {
-            var app = server::Server.Program.Start(new[] { "0" });
-            try
-            {
-                Environment.SetEnvironmentVariable("DALRAZO_SERVER", app.Urls.First() + "/");
-                using var phone = new TestPhone();
-                phone.Run("gps 19.43 -99.13");
-                phone.Run("type Usuario = drv1");
-                phone.Run("type Contraseña = Drv1#pass");
-                phone.Run("tap Iniciar sesión");
-                phone.Run("tap " + company);
-                phone.Run("tap OK");
-                phone.Run("tap " + trip);
-                phone.Run("tap OK");
-                drive(phone);
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("DALRAZO_SERVER", null);
-                await app.StopAsync();
-            }
+            using var server = new JobServer();
+            using var phone = new TestPhone();
+            phone.Run("gps 19.43 -99.13");
+            phone.Run("type Usuario = drv1");
+            phone.Run("type Contraseña = Drv1#pass");
+            phone.Run("tap Iniciar sesión");
+            phone.Run("tap " + company);
+            phone.Run("tap OK");
+            phone.Run("tap " + trip);
+            phone.Run("tap OK");
+            drive(phone);
         }
 
         [Fact]

@@ -1,9 +1,8 @@
-extern alias server;
-
 using System;
 using System.Linq;
 using System.Threading.Tasks;
 using DalraZo.Tests.Start;
+using DalraZo.Tests.Jobs;
 using Xunit;
 
 namespace DalraZo.Tests.Screens
@@ -17,32 +16,23 @@ namespace DalraZo.Tests.Screens
         [Fact]
         public async Task Choosing_a_company_downloads_its_trips_and_a_chosen_trip_opens_its_stops()
         {
-            var app = server::Server.Program.Start(new[] { "0" });
-            try
-            {
-                Environment.SetEnvironmentVariable("DALRAZO_SERVER", app.Urls.First() + "/");
-                using var phone = new TestPhone();
-                phone.Run("type Usuario = drv1");
-                phone.Run("type Contraseña = Drv1#pass");
-                phone.Run("tap Iniciar sesión");
-                phone.Run("tap Logistica Sur");
+            using var server = new JobServer();
+            using var phone = new TestPhone();
+            phone.Run("type Usuario = drv1");
+            phone.Run("type Contraseña = Drv1#pass");
+            phone.Run("tap Iniciar sesión");
+            phone.Run("tap Logistica Sur");
 
-                var trips = phone.Run("tap OK");
-                Assert.Contains("(Tracks)", trips);
-                Assert.Contains("- SHP6001", trips);
-                Assert.DoesNotContain("- SHP6001", phone.Run("type Buscar = 5001"));
-                Assert.Contains("- SHP6001", phone.Run("type Buscar = 6001"));
+            var trips = phone.Run("tap OK");
+            Assert.Contains("(Tracks)", trips);
+            Assert.Contains("- SHP6001", trips);
+            Assert.DoesNotContain("- SHP6001", phone.Run("type Buscar = 5001"));
+            Assert.Contains("- SHP6001", phone.Run("type Buscar = 6001"));
 
-                phone.Run("tap SHP6001");
-                var stops = phone.Run("tap OK");
-                Assert.Contains("(Activities)", stops);
-                Assert.Contains("- Super Oriente", stops);
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("DALRAZO_SERVER", null);
-                await app.StopAsync();
-            }
+            phone.Run("tap SHP6001");
+            var stops = phone.Run("tap OK");
+            Assert.Contains("(Activities)", stops);
+            Assert.Contains("- Super Oriente", stops);
         }
     }
 }

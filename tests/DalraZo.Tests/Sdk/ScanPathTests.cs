@@ -1,5 +1,3 @@
-extern alias server;
-
 using System;
 using System.ComponentModel;
 using System.IO;
@@ -14,6 +12,7 @@ using IxroDex.Xamarin.Forms;
 using Java.Interop;
 using SkiaSharp;
 using Xamarin.Forms;
+using DalraZo.Tests.Jobs;
 using Xunit;
 
 namespace DalraZo.Tests.Sdk
@@ -28,38 +27,28 @@ namespace DalraZo.Tests.Sdk
         [Fact]
         public async Task Without_a_licence_the_photo_command_reaches_the_scanner_screen_and_stores_nothing()
         {
-            var app = server::Server.Program.Start(new[] { "0" });
-            try
-            {
-                Environment.SetEnvironmentVariable("DALRAZO_SERVER", app.Urls.First() + "/");
-                using var phone = new TestPhone();
-                OpenAFormThatAsksForAPhoto(phone);
-                var form = phone.Run("screen");
+            using var server = new JobServer();
+            using var phone = new TestPhone();
+            OpenAFormThatAsksForAPhoto(phone);
+            var form = phone.Run("screen");
 
-                var after = phone.Run("tap Foto");
+            var after = phone.Run("tap Foto");
 
-                Assert.Contains(ScannerScreen, (string[])InPhone(phone, nameof(InThePhone.JavaMembersInvoked)));
-                Assert.Empty((string[])InPhone(phone, nameof(InThePhone.Photos)));
-                Assert.Equal(form, after);
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("DALRAZO_SERVER", null);
-                await app.StopAsync();
-            }
+            Assert.Contains(ScannerScreen, (string[])InPhone(phone, nameof(InThePhone.JavaMembersInvoked)));
+            Assert.Empty((string[])InPhone(phone, nameof(InThePhone.Photos)));
+            Assert.Equal(form, after);
         }
 
         [Fact]
         public async Task Behind_the_licence_a_page_scanned_Ok_is_stored_as_a_resized_jpeg()
         {
-            var app = server::Server.Program.Start(new[] { "0" });
+            using var server = new JobServer();
             var scanned = Directory.CreateTempSubdirectory("dalrazo-scan-").FullName;
             var directory = Environment.CurrentDirectory;
             try
             {
                 // An Android app's process runs in "/": the scan branch opens the page's path with its leading "/" cut off.
                 Environment.CurrentDirectory = "/";
-                Environment.SetEnvironmentVariable("DALRAZO_SERVER", app.Urls.First() + "/");
                 using var phone = new TestPhone();
                 OpenAFormThatAsksForAPhoto(phone);
                 var page = Path.Combine(scanned, "document.jpg");
@@ -80,9 +69,7 @@ namespace DalraZo.Tests.Sdk
             }
             finally
             {
-                Environment.SetEnvironmentVariable("DALRAZO_SERVER", null);
                 Environment.CurrentDirectory = directory;
-                await app.StopAsync();
                 Directory.Delete(scanned, true);
             }
         }

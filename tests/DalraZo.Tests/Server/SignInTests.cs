@@ -1,9 +1,8 @@
-extern alias server;
-
 using System;
 using System.Linq;
 using System.Threading.Tasks;
 using DalraZo.Tests.Start;
+using DalraZo.Tests.Jobs;
 using Xunit;
 
 namespace DalraZo.Tests.Server
@@ -17,29 +16,20 @@ namespace DalraZo.Tests.Server
         [Fact]
         public async Task A_driver_signs_in_against_the_server_and_sees_the_companies_it_lists_for_them()
         {
-            var app = server::Server.Program.Start(new[] { "0" });
-            try
-            {
-                Environment.SetEnvironmentVariable("DALRAZO_SERVER", app.Urls.First() + "/");
-                using var phone = new TestPhone();
-                phone.Run("type Usuario = drv2");
-                phone.Run("type Contraseña = Drv1#pass");
+            using var server = new JobServer();
+            using var phone = new TestPhone();
+            phone.Run("type Usuario = drv2");
+            phone.Run("type Contraseña = Drv1#pass");
 
-                Assert.Contains("Usuario o contraseña son incorrectos.", phone.Run("tap Iniciar sesión"));
+            Assert.Contains("Usuario o contraseña son incorrectos.", phone.Run("tap Iniciar sesión"));
 
-                phone.Run("tap OK");
-                phone.Run("type Contraseña = Drv2#pass");
-                var screen = phone.Run("tap Iniciar sesión");
+            phone.Run("tap OK");
+            phone.Run("type Contraseña = Drv2#pass");
+            var screen = phone.Run("tap Iniciar sesión");
 
-                Assert.Contains("(Companies)", screen);
-                Assert.Contains("- Logistica Sur", screen);
-                Assert.DoesNotContain("Transportes Norte", screen);
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("DALRAZO_SERVER", null);
-                await app.StopAsync();
-            }
+            Assert.Contains("(Companies)", screen);
+            Assert.Contains("- Logistica Sur", screen);
+            Assert.DoesNotContain("Transportes Norte", screen);
         }
     }
 }

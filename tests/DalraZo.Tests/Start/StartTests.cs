@@ -1,8 +1,7 @@
-extern alias server;
-
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using DalraZo.Tests.Jobs;
 using Xunit;
 
 namespace DalraZo.Tests.Start
@@ -25,7 +24,7 @@ namespace DalraZo.Tests.Start
         [Fact]
         public void Signing_in_shows_the_progress_dialog_until_the_server_answers()
         {
-            using var server = new TestServer();
+            using var server = new JobServer();
             using var phone = new TestPhone();
 
             var screen = SignIn(phone);
@@ -38,7 +37,7 @@ namespace DalraZo.Tests.Start
         [Fact]
         public void About_shows_the_version_of_the_installed_app()
         {
-            using var server = new TestServer();
+            using var server = new JobServer();
             using var phone = new TestPhone();
             SignIn(phone);
 
@@ -51,7 +50,7 @@ namespace DalraZo.Tests.Start
         [Fact]
         public void The_login_page_signs_in_again_with_the_saved_credentials()
         {
-            using var server = new TestServer();
+            using var server = new JobServer();
             string storage;
             using (var phone = new TestPhone())
             {
@@ -95,20 +94,5 @@ namespace DalraZo.Tests.Start
         }
 
         /// <summary>stubs/Server with its seed on a free loopback port, the app pointed at it.</summary>
-        sealed class TestServer : IDisposable
-        {
-            readonly dynamic app = server::Server.Program.Start(new[] { "0" });
-
-            public TestServer()
-            {
-                Environment.SetEnvironmentVariable("DALRAZO_SERVER", ((System.Collections.Generic.ICollection<string>)app.Urls).First() + "/");
-            }
-
-            public void Dispose()
-            {
-                Environment.SetEnvironmentVariable("DALRAZO_SERVER", null);
-                app.StopAsync().Wait();
-            }
-        }
     }
 }
