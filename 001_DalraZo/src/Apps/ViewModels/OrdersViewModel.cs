@@ -18,6 +18,7 @@ namespace DalraZo.Apps.ViewModels
     {
         public INavigation Navigation { get; set; }
 
+        public Command CommandBarActions { get; set; }
         public Command CommandPullRefresh { get; set; }
         public Command CommandToPage { get; set;}
         public Command ItemTappadCommand { get; set; }
@@ -29,6 +30,7 @@ namespace DalraZo.Apps.ViewModels
         public Progress Dialog = DependencyService.Get<Progress>();
         public OrdersViewModel(INavigation navigation) {
             Navigation = navigation;
+            CommandBarActions = new Command(PullRefresh);
             CommandPullRefresh = new Command(PullRefresh);
             ItemTappadCommand  = new Command<TrackItem>( ItemTappad );
             CommandToPage = new Command(ToPage);

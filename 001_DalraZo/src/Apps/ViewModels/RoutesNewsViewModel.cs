@@ -33,6 +33,7 @@ namespace DalraZo.Apps.ViewModels
 
         //Commands
         public Command ItemTappadCommand { get; set; }
+        public Command CommandBarActions { get; set; }
         public Activity Activity { get; set; }
         public RouteNewsModel Model { get; set; }
 
@@ -53,6 +54,7 @@ namespace DalraZo.Apps.ViewModels
             Dialog = DependencyService.Get<Progress>(DependencyFetchTarget.GlobalInstance);
             ComandClosePage = new Command(ClosePage);
             ComandToPage = new Command<Xamarin.Forms.Button>(ToPage);
+            CommandBarActions = new Command(getButtonCollections);
 
             //Commands CmB
             CommandCall = new Command(toCall);
