@@ -100,17 +100,19 @@ namespace DalraZo.Apps.ViewModels
             
                 case "CLOSE":
 
-                    await PopupNavigation.Instance.PushAsync(new ConfirmPopup(AppResource.DialogErrorTitle, AppResource.LoGout), true);
-					// The subscription is made after the confirm popup is pushed and is never
-					// removed, so each tap on log out adds another handler for the same message.
+                    var logOutPopup = new ConfirmPopup(AppResource.DialogErrorTitle, AppResource.LoGout);
+                    await PopupNavigation.Instance.PushAsync(logOutPopup, true);
+					// Only this popup's answer is heard, and the handler stops listening once it
+					// has answered.
 					MessagingCenter.Subscribe<ConfirmPopup, bool>(this, "ReturnFromPopup", async (sender, arg) =>
 					{
+						MessagingCenter.Unsubscribe<ConfirmPopup, bool>(this, "ReturnFromPopup");
 						if (arg == true)
 						{
 							await Core.session.LogOut();
 							Application.Current.MainPage = new Views.Login();
 						}
-					});
+					}, logOutPopup);
                     
                     break;
                 
@@ -208,14 +210,16 @@ namespace DalraZo.Apps.ViewModels
                     // records that were never sent.
                     if (CrossConnectivity.Current.IsConnected)
                     {	
-						await PopupNavigation.Instance.PushAsync(new ConfirmPopup(AppResource.DialogErrorTitle, AppResource.CleanData), true);
+						var cleanPopup = new ConfirmPopup(AppResource.DialogErrorTitle, AppResource.CleanData);
+						await PopupNavigation.Instance.PushAsync(cleanPopup, true);
 						// Queued records are sent while the confirm popup is open, before the user
 						// answers, so they are sent even if the user declines.
 						await MostrarMensajeEsperaClear();
-						// Subscribes after sending. The handler removes itself only on a yes
-						// answer, so a no answer leaves it subscribed for the next tap.
+						// Subscribes after sending. Only this popup's answer is heard, and the
+						// handler stops listening once it has answered.
 						MessagingCenter.Subscribe<ConfirmPopup, bool>(this, "ReturnFromPopup", (sender, arg) =>
 						{
+							MessagingCenter.Unsubscribe<ConfirmPopup, bool>(this, "ReturnFromPopup");
 							if (arg == true)
 							{
 								Internal.Database.db.Configurations.CleanDB();
@@ -223,10 +227,9 @@ namespace DalraZo.Apps.ViewModels
                                 // are rebuilt from the cleaned state.
                                 Application.Current.MainPage = new Profile();
                                 DependencyService.Get<Toast>().Show(AppResource.CleanDataSuccessfull);
-                                MessagingCenter.Unsubscribe<ConfirmPopup, bool>(this, "ReturnFromPopup");
 
 							}
-						});
+						}, cleanPopup);
                     }
                     else
                     {
