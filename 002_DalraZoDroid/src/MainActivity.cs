@@ -1,3 +1,4 @@
+using System.Linq;
 using Android.App;
 using Android.OS;
 using Xamarin.Forms;
@@ -18,6 +19,18 @@ namespace DalraZo.Droid
             // No licence key exists here: the scanner SDK starts unlicensed.
             IxroDex.Xamarin.Forms.QUAVEDEXInitializer.Initialize(Application, null);
             LoadApplication(new App());
+        }
+
+        /// <summary>
+        /// A page that overrides the back button (Products) takes it; any other goes to Forms.
+        /// </summary>
+        public override void OnBackPressed()
+        {
+            if (Xamarin.Forms.Application.Current.MainPage.Navigation.ModalStack.LastOrDefault() is NavigationPage modal
+                && modal.CurrentPage is DalraZo.Apps.Views.Products products && products.EnableBackButtonOverride)
+                products.CustomBackButtonAction?.Invoke();
+            else
+                base.OnBackPressed();
         }
     }
 }

@@ -20,11 +20,13 @@ namespace DalraZo.Tests.Jobs
             "tap POD", "camera " + JobServer.Photo(), "tap " + order, "back", "tap Firmar", "sign", "tap Guardar", "tap Guardar" };
 
         [Fact]
-        public void A_delivered_event_with_a_camera_photo_and_a_signature_reaches_the_server_and_after_cleaning_local_data_its_repeat_is_refused()
+        public void A_delivered_event_with_a_camera_photo_a_signature_and_a_postponed_product_reaches_the_server_and_after_cleaning_local_data_its_repeat_is_refused()
         {
             using var server = new JobServer();
             using var phone = new TestPhone();
             JobServer.Run(phone, DeliveredAtTiendaCentro);
+            // One of the product's three units scanned, then back from the products: the rest is postponed.
+            JobServer.Run(phone, "tap Escanear productos", "tap camera", "scan 7501000000011", "back", "back");
 
             Assert.Contains("Registro exitoso", JobServer.Run(phone, PhotoSignatureAndSave("PED-1002")));
             var registered = Assert.Single(server.Backend.Events);
@@ -33,6 +35,7 @@ namespace DalraZo.Tests.Jobs
             Assert.Equal("drv1", (string)registered["user_name"]);
             Assert.Equal(1, (int)registered["photos"]);
             Assert.Equal(1, (int)registered["signatures"]);
+            Assert.True((bool)registered["event"]["postponed_task"]);
 
             JobServer.Run(phone, "tap OK", "tap OK", "tap ☰", "tap Limpiar datos");
             Assert.Contains("» toast: Datos borrados correctamente", phone.Run("tap Sí"));

@@ -57,6 +57,11 @@ namespace DalraZo.Apps.ViewModels
         /// </summary>
         List<ShipmentItem> shipments = new List<ShipmentItem>();
 
+        /// <summary>
+        /// The last load started; a scanned trip opens only after it has saved the trips.
+        /// </summary>
+        Task loading = Task.CompletedTask;
+
         public TracksViewModel(INavigation navigation)
         {
             Navigation = navigation;
@@ -214,6 +219,8 @@ namespace DalraZo.Apps.ViewModels
                 Device.BeginInvokeOnMainThread(async () =>
                 {
                     await Navigation.PopModalAsync();
+                    // Closing the scanner shows the trips again, which may start a refresh.
+                    await loading;
                     string[] fields = (result.Text ?? "").Split('|');
                     ShipmentItem item = shipments.FirstOrDefault(s => fields.Contains(s.Shipment) || fields.Contains(s.SupplyChainId.ToString()));
                     if (item == null)
@@ -231,7 +238,7 @@ namespace DalraZo.Apps.ViewModels
         private void PullRefresh()
         {
             Model.IsRefreshing = false;
-            Load(true);
+            loading = Load(true);
         }
 
         private void BarActions()
@@ -239,7 +246,7 @@ namespace DalraZo.Apps.ViewModels
             if (doubleAvoid)
             {
                 doubleAvoid = false;
-                Load(true);
+                loading = Load(true);
             }
         }
 
@@ -248,14 +255,14 @@ namespace DalraZo.Apps.ViewModels
         /// </summary>
         public void UpdateAction()
         {
-            Load(alwaysUpdate);
+            loading = Load(alwaysUpdate);
         }
 
         /// <summary>
         /// The download replaces the company's trips in the local store; the list is always
         /// rebuilt from the local store, so without a connection the last trips still show.
         /// </summary>
-        private async void Load(bool download)
+        private async Task Load(bool download)
         {
             try
             {
