@@ -184,17 +184,33 @@ namespace DeviceHost
 			return screen;
 		}
 
+		/// <summary>The element named (or whose name holds) name; "<row> > <name>" looks only in the list rows that hold
+		/// that text, and "<name> #N" takes the Nth of those that fit, exact names first.</summary>
 		Target Find(string kind, string name)
 		{
 			var screen = Read();
 			if (screen.Dialog != null)
 				throw new CommandException("a dialog is open: answer it first");
 			var candidates = screen.Targets.Where(t => t.Kind == kind).ToList();
+			var asked = name;
+			var inRow = name.IndexOf(" > ", StringComparison.Ordinal);
+			if (inRow >= 0)
+			{
+				var row = name.Substring(0, inRow).Trim();
+				candidates.RemoveAll(t => t.Row == null || t.Row.IndexOf(row, StringComparison.OrdinalIgnoreCase) < 0);
+				name = name.Substring(inRow + 3).Trim();
+			}
+			var place = 1;
+			var hash = name.LastIndexOf(" #", StringComparison.Ordinal);
+			if (hash >= 0 && int.TryParse(name.Substring(hash + 2), out place))
+				name = name.Substring(0, hash).Trim();
+			else
+				place = 1;
 			bool Same(string s) => s != null && string.Equals(s.Trim(), name, StringComparison.OrdinalIgnoreCase);
 			bool Has(string s) => s != null && s.IndexOf(name, StringComparison.OrdinalIgnoreCase) >= 0;
-			return candidates.FirstOrDefault(t => Same(t.Text) || Same(t.Id) || Same(t.Label))
-				?? candidates.FirstOrDefault(t => Has(t.Text) || Has(t.Id) || Has(t.Label))
-				?? throw new CommandException($"nothing to {kind} named '{name}' on the screen");
+			var same = candidates.Where(t => Same(t.Text) || Same(t.Id) || Same(t.Label)).ToList();
+			return same.Concat(candidates.Where(t => !same.Contains(t) && (Has(t.Text) || Has(t.Id) || Has(t.Label)))).ElementAtOrDefault(place - 1)
+				?? throw new CommandException($"nothing to {kind} named '{asked}' on the screen");
 		}
 
 		void Pick(Element element, string option)
@@ -238,8 +254,8 @@ namespace DeviceHost
 			}
 		}
 
-		/// <summary>Idle: the main thread ran nothing for a moment, no progress dialog is up, no work is queued and the
-		/// screen shows nothing at work.</summary>
+		/// <summary>Idle: the main thread ran nothing for a moment, no progress dialog is up, no work is queued, no thread
+		/// runs the app's work and the screen shows nothing at work.</summary>
 		void WaitIdle()
 		{
 			var end = Environment.TickCount64 + 30000;
@@ -248,7 +264,7 @@ namespace DeviceHost
 				Thread.Sleep(20);
 				bool progress;
 				lock (Phone.Dialogs) progress = Phone.Dialogs.Any(d => d.Dialog is global::Android.App.ProgressDialog);
-				if (!progress && main.QuietFor(300) && ThreadPool.PendingWorkItemCount == 0 && !Read().Busy)
+				if (!progress && main.QuietFor(300) && ThreadPool.PendingWorkItemCount == 0 && main.Working == 0 && !Read().Busy)
 					return;
 			}
 		}

@@ -1,5 +1,6 @@
 // Part of stubs/Device (stand-in for the phone): the app's main thread. What is posted to it runs in order on one
-// thread; an exception that escapes the app's code is reported as a crash instead of ending the phone.
+// thread; an exception that escapes the app's code is reported as a crash instead of ending the phone. It also counts the
+// other threads running the app's work at the moment.
 using System;
 using System.Collections.Concurrent;
 using System.Runtime.ExceptionServices;
@@ -13,11 +14,20 @@ namespace DeviceHost
 		readonly Thread thread;
 		volatile bool running;
 		long lastRun = Environment.TickCount64;
+		/// <summary>Set on the main thread; it flows with the work the app starts from there (Task.Run, continuations,
+		/// timers) to the threads that run it, and tells as it comes onto and leaves each of them.</summary>
+		readonly AsyncLocal<MainLoop> app;
+		int working;
 
 		public event Action<Exception> Crashed;
 
 		public MainLoop()
 		{
+			app = new AsyncLocal<MainLoop>(change =>
+			{
+				if (change.ThreadContextChanged && Thread.CurrentThread != thread)
+					Interlocked.Add(ref working, change.CurrentValue != null ? 1 : -1);
+			});
 			thread = new Thread(Loop) { IsBackground = true, Name = "main" };
 			thread.Start();
 		}
@@ -25,9 +35,13 @@ namespace DeviceHost
 		/// <summary>Nothing queued, nothing running, and nothing ran for the given time.</summary>
 		public bool QuietFor(int milliseconds) => queue.Count == 0 && !running && Environment.TickCount64 - Interlocked.Read(ref lastRun) >= milliseconds;
 
+		/// <summary>Threads other than this one running the app's work now.</summary>
+		public int Working => Volatile.Read(ref working);
+
 		void Loop()
 		{
 			SetSynchronizationContext(this);
+			app.Value = this;
 			foreach (var (callback, state) in queue.GetConsumingEnumerable())
 			{
 				running = true;

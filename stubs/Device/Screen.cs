@@ -1,11 +1,14 @@
 // Part of stubs/Device (stand-in for the phone): reads what the app shows as text — the page's title bar and toolbar,
 // each visible element with its text, list and collection items through their templates — with the popups and
-// dialogs on top, and keeps what can be tapped, typed into, picked or toggled on the top layer.
+// dialogs on top, and keeps what can be tapped, typed into, picked or toggled on the top layer. A remote image is loaded
+// as a renderer would, through Forms (its cache in the app's isolated store).
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Text;
+using System.Threading.Tasks;
 using DeviceState;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
@@ -15,7 +18,7 @@ namespace DeviceHost
 {
 	sealed class Target
 	{
-		public string Kind, Text, Id, Label;
+		public string Kind, Text, Id, Label, Row;
 		public Element Element;
 		public Action Tap;
 	}
@@ -178,11 +181,12 @@ namespace DeviceHost
 					Line("[video " + video.Source + "]");
 					return;
 				case Image image:
-					if (tap == null)
+					if (tap == null && !(image.Source is UriImageSource))
 						return;
 					var imageName = image.AutomationId ?? Source(image.Source);
 					Line("[image " + imageName + "]");
-					Add("tap", imageName, image.AutomationId, image, () => tap.SendTapped(image));
+					if (tap != null)
+						Add("tap", imageName, image.AutomationId, image, () => tap.SendTapped(image));
 					return;
 				case Entry entry:
 					Field("entry", entry, entry.Placeholder, entry.IsPassword && !string.IsNullOrEmpty(entry.Text) ? new string('•', entry.Text.Length) : entry.Text);
@@ -250,7 +254,30 @@ namespace DeviceHost
 			Add("type", placeholder, input.AutomationId, input, null, lastLabel);
 		}
 
-		static string Source(ImageSource source) => (source as FileImageSource)?.File ?? (source as UriImageSource)?.Uri?.ToString() ?? "";
+		static readonly ConditionalWeakTable<UriImageSource, Task<bool>> remoteImages = new ConditionalWeakTable<UriImageSource, Task<bool>>();
+
+		/// <summary>An image's file, or a remote image's file name once it has loaded (the screen is at work until then).</summary>
+		string Source(ImageSource source)
+		{
+			if (!(source is UriImageSource remote))
+				return (source as FileImageSource)?.File ?? "";
+			var load = remoteImages.GetValue(remote, Load);
+			Busy |= !load.IsCompleted;
+			return remote.Uri.Segments.Last() + (!load.IsCompleted ? " (loading)" : load.Result ? "" : " (not loaded)");
+		}
+
+		static async Task<bool> Load(UriImageSource source)
+		{
+			try
+			{
+				using (var stream = await source.GetStreamAsync())
+					return stream != null;
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+		}
 
 		void List(ListView list)
 		{
@@ -271,9 +298,11 @@ namespace DeviceHost
 			{
 				var cell = rows[i];
 				var index = i;
+				var inside = targets.Count;
 				var row = cell is ViewCell viewCell ? Inline(viewCell.View) : cell is TextCell textCell ? textCell.Text + (string.IsNullOrEmpty(textCell.Detail) ? "" : " | " + textCell.Detail) : cell.ToString();
 				if (row.Length == 0)
 					row = "[image " + (i + 1) + "]";
+				InRow(inside, row);
 				Line("- " + row + (list.SelectedItem != null && Equals(list.SelectedItem, cell.BindingContext) ? " (selected)" : ""));
 				Add("tap", row, cell.AutomationId, cell, () => list.NotifyRowTapped(index, cell));
 			}
@@ -298,14 +327,23 @@ namespace DeviceHost
 				var content = template?.CreateContent() as View ?? new Label { Text = item?.ToString() };
 				content.BindingContext = item;
 				content.Parent = items;
+				var inside = targets.Count;
 				var row = Inline(content);
 				if (row.Length == 0)
 					row = "[image " + (source.IndexOf(item) + 1) + "]";
+				InRow(inside, row);
 				var selected = items is SelectableItemsView choice && (Equals(choice.SelectedItem, item) || choice.SelectedItems?.Contains(item) == true);
 				Line("- " + row + (selected ? " (selected)" : ""));
 				if (items is SelectableItemsView selectable && selectable.SelectionMode != SelectionMode.None)
 					Add("tap", row, content.AutomationId, content, () => Select(selectable, item));
 			}
+		}
+
+		/// <summary>The targets added since the given count stand in the list row shown as row.</summary>
+		void InRow(int first, string row)
+		{
+			foreach (var target in targets.Skip(first))
+				target.Row = row;
 		}
 
 		static void Select(SelectableItemsView view, object item)

@@ -42,6 +42,8 @@ namespace Server
         public List<KeyValuePair<string, string>> Fields = new List<KeyValuePair<string, string>>();
         public Dictionary<string, long> Files = new Dictionary<string, long>();
         public string Cookie, Signature, SignatureKey;
+        /// <summary>The server's own address as the request reached it (scheme, host and port, ending in /).</summary>
+        public string Address;
 
         public string Field(string name) => Fields.Where(f => f.Key == name).Select(f => f.Value).FirstOrDefault();
 
@@ -150,7 +152,7 @@ namespace Server
                     ?? throw new RpcError("SQL:USERUNK", "Usuario o contraseña son incorrectos.");
                 newCookie = Guid.NewGuid().ToString("N");
                 sessions[newCookie] = user;
-                return Login(user);
+                return Login(user, req.Address);
             }
             else if (req.Cookie == null || !sessions.TryGetValue(req.Cookie, out user))
                 throw new RpcError("CGI:REQSESSION", fn + ": La ejecución de esta función requiere de una sesión abierta.");
@@ -213,11 +215,12 @@ namespace Server
             throw new RpcError("SQL:PROCUNK", $"Funcion `{req.Function}` desconocida.");
         }
 
-        static JObject Login(JObject user)
+        /// <summary>The sign-in answer; a user's picture (a file of the seed folder) is given by this server's address.</summary>
+        static JObject Login(JObject user, string address)
         {
             var fullName = string.Join(" ", new[] { user["name"], user["first_last_name"], user["second_last_name"] }.Select(n => (string)n).Where(n => !string.IsNullOrEmpty(n)));
             var reply = Table(new[] { "user_id", "user_name", "user_fullname", "user_picture", "company_id" },
-                new[] { new object[] { user["user_id"], user["user_name"], fullName, user["picture"] ?? "", user["companies"][0] } });
+                new[] { new object[] { user["user_id"], user["user_name"], fullName, user["picture"] == null ? "" : address + (string)user["picture"], user["companies"][0] } });
             var row = (JArray)reply["data"][0];
             for (int i = 0; i < row.Count; i++)
                 reply[(string)reply["fields"][i]] = row[i].DeepClone();
@@ -349,6 +352,10 @@ namespace Server
                 }
             }
         }
+
+        /// <summary>The file a user's picture names in the seed folder, or null for any other path.</summary>
+        public byte[] Picture(string path) =>
+            Users.Any(u => path != null && (string)u["picture"] == path) ? File.ReadAllBytes(Path.Combine(dataDir, path)) : null;
 
         /// <summary>The configuration package: the seed's start.xml of the company whose feature names this folder.</summary>
         public byte[] StartPackage(string folder)

@@ -36,7 +36,8 @@ namespace Server
             foreach (var route in new[] { "rpc", "rpcfiles", "RpcGenericFile" })
                 app.MapPost("/" + route + "/{fn}", async (HttpContext ctx, string fn) =>
                 {
-                    var req = new RpcRequest { Function = fn, Signature = ctx.Request.Headers["X-Hub-Signature-256"], SignatureKey = ctx.Request.Headers["X-Hub-Signature-256-key"] };
+                    var req = new RpcRequest { Function = fn, Signature = ctx.Request.Headers["X-Hub-Signature-256"], SignatureKey = ctx.Request.Headers["X-Hub-Signature-256-key"],
+                        Address = ctx.Request.Scheme + "://" + ctx.Request.Host + "/" };
                     if (ctx.Request.HasFormContentType)
                     {
                         var form = await ctx.Request.ReadFormAsync();
@@ -64,6 +65,8 @@ namespace Server
 
             app.MapGet("/{**path}", (string path) =>
             {
+                if (backend.Picture(path) is byte[] picture)
+                    return Results.File(picture, "image/png");
                 var package = path != null && path.EndsWith("/start.zip") ? backend.StartPackage(path.Substring(0, path.Length - "/start.zip".Length)) : null;
                 return package == null ? Results.NotFound() : Results.File(package, "application/zip", "start.zip");
             });

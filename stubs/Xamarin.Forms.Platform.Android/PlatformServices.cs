@@ -1,8 +1,10 @@
 // Stand-in for Xamarin.Forms' Android platform services: the main thread is the thread that called Forms.Init (its
 // SynchronizationContext runs what is posted), timers run their callback there, a link opened shows on the phone,
-// and the app's assemblies are those in its folder.
+// the app's assemblies are those in its folder, and the app's isolated store (Forms' image cache) is .NET's own, kept
+// in the phone's storage.
 using System;
 using System.IO;
+using System.IO.IsolatedStorage;
 using System.Linq;
 using System.Net.Http;
 using System.Reflection;
@@ -70,7 +72,7 @@ namespace Xamarin.Forms.Platform.Android
 
 		public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => new HttpClient().GetStreamAsync(uri);
 
-		public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException("GetUserStoreForApplication");
+		public IIsolatedStorageFile GetUserStoreForApplication() => new IsolatedStore(IsolatedStorageFile.GetUserStoreForApplication());
 
 		public void OpenUriAction(Uri uri) => Phone.Show("open " + uri);
 
@@ -106,6 +108,31 @@ namespace Xamarin.Forms.Platform.Android
 				timer = null;
 			}
 		}
+	}
+
+	/// <summary>The app's isolated store as Forms asks for it, on .NET's store (under the phone's LocalApplicationData).</summary>
+	internal sealed class IsolatedStore : IIsolatedStorageFile
+	{
+		readonly IsolatedStorageFile store;
+
+		public IsolatedStore(IsolatedStorageFile store) { this.store = store; }
+
+		public Task CreateDirectoryAsync(string path)
+		{
+			store.CreateDirectory(path);
+			return Task.CompletedTask;
+		}
+
+		public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(store.DirectoryExists(path));
+
+		public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(store.FileExists(path));
+
+		public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult(store.GetLastWriteTime(path));
+
+		public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) => Task.FromResult<Stream>(store.OpenFile(path, mode, access));
+
+		public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share) =>
+			Task.FromResult<Stream>(store.OpenFile(path, mode, access, share));
 	}
 
 	/// <summary>The system resources Application merges below its own (Android's device styles are not drawn here).</summary>

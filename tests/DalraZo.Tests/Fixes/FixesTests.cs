@@ -62,6 +62,7 @@ namespace DalraZo.Tests.Fixes
         [Fact]
         public Task The_stops_offered_by_the_form_open_the_map_to_them() => OnPhone(phone =>
         {
+            Assert.Contains("&ll=25.725, -100.312&", phone.Run("tap Tienda Norte > location"));
             phone.Run("tap Tienda Norte");
             phone.Run("tap OK");
             phone.Run("tap Selecciona un evento");

@@ -31,8 +31,8 @@ namespace DalraZo.Tests.Jobs
         }
 
         /// <summary>Runs the commands one a line on the phone and returns the screen after the last one. A command the
-        /// screen can't take yet is tried again for a few seconds: the Device doesn't wait for the app's work off the main
-        /// thread (a request behind a spinner), so the page it leads to may still be coming.</summary>
+        /// screen can't take yet is tried again for a few seconds: the Device waits for the app's work on its threads, not
+        /// for an answer the app awaits from the network, so the page it leads to may still be coming.</summary>
         public static string Run(TestPhone phone, params string[] commands)
         {
             foreach (var command in commands)

@@ -1,21 +1,25 @@
+using System;
 using DalraZo.Tests.Start;
 using Xunit;
 
 namespace DalraZo.Tests.Jobs
 {
     /// <summary>
-    /// The side menu's sync on the Device against stubs/Server started here on a free loopback port. (Cleaning local
-    /// data from the menu is part of EventJobTests: the cleaned phone offers a registered event again.)
+    /// The side menu on the Device against stubs/Server started here on a free loopback port: the driver's photo, sync,
+    /// and a log out confirmed after a cancelled clean. (A confirmed clean is part of EventJobTests: the cleaned phone
+    /// offers a registered event again.)
     /// </summary>
     [Collection("Phone")]
     public class MenuJobTests
     {
         [Fact]
-        public void Sync_from_the_menu_sends_the_event_saved_while_the_server_was_down()
+        public void The_menu_shows_the_driver_s_photo_syncs_the_event_saved_while_the_server_was_down_and_logs_out_after_a_cancelled_clean()
         {
             using var server = new JobServer();
             using var phone = new TestPhone();
-            JobServer.Run(phone, "type Usuario = drv1", "type Contraseña = Drv1#pass", "tap Iniciar sesión", "tap Transportes Norte", "tap OK",
+            JobServer.Run(phone, "type Usuario = drv1", "type Contraseña = Drv1#pass", "tap Iniciar sesión");
+            Assert.Contains("-- popup --" + Environment.NewLine + "[image drv1.png]", JobServer.Run(phone, "tap ☰", "tap drv1.png"));
+            JobServer.Run(phone, "tap outside", "tap ☰", "tap Transportes Norte", "tap OK",
                 "tap SHP5001", "tap OK", "tap Tienda Centro", "tap OK", "tap Selecciona un evento", "answer Llegada", "tap Registrar");
 
             server.Stop();
@@ -27,6 +31,10 @@ namespace DalraZo.Tests.Jobs
             var registered = Assert.Single(server.Backend.Events);
             Assert.Equal("50012", (string)registered["stop_id"]);
             Assert.Equal("ARRIVAL", (string)registered["event_name"]);
+
+            var loggedOut = JobServer.Run(phone, "tap OK", "tap Limpiar datos", "tap Cancelar", "tap Cerrar sesión", "tap Sí");
+            Assert.Contains("== (Login) ==", loggedOut);
+            Assert.DoesNotContain("Datos borrados", loggedOut);
         }
     }
 }
