@@ -200,7 +200,7 @@ namespace DeviceHost
 				candidates.RemoveAll(t => t.Row == null || t.Row.IndexOf(row, StringComparison.OrdinalIgnoreCase) < 0);
 				name = name.Substring(inRow + 3).Trim();
 			}
-			var place = 1;
+			int place;
 			var hash = name.LastIndexOf(" #", StringComparison.Ordinal);
 			if (hash >= 0 && int.TryParse(name.Substring(hash + 2), out place))
 				name = name.Substring(0, hash).Trim();

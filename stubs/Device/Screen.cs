@@ -169,7 +169,7 @@ namespace DeviceHost
 				case ImageButton imageButton:
 					var name = imageButton.AutomationId ?? Source(imageButton.Source);
 					Line("[image " + name + "]");
-					Add("tap", name, imageButton.AutomationId, imageButton, () => { if (imageButton.IsEnabled) imageButton.SendClicked(); });
+					Add("tap", name.Length > 0 ? name : "image", imageButton.AutomationId, imageButton, () => { if (imageButton.IsEnabled) imageButton.SendClicked(); });
 					return;
 				case ZXing.Net.Mobile.Forms.ZXingBarcodeImageView barcode:
 					Line("[barcode " + barcode.BarcodeValue + "]");
