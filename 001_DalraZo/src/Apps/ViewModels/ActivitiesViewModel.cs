@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Globalization;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 using Xamarin.Forms;
@@ -222,11 +223,11 @@ namespace DalraZo.Apps.ViewModels
 
         private async void GeoLocation(ActivityItem Item)
         {
-            // Coordinates are parsed with the current culture, so a comma-decimal locale can
-            // misread values stored with dots.
-            double Latitude = double.Parse(Item.Latitude);
-            double Longitude = double.Parse(Item.Longitude);
-            Device.OpenUri(new Uri("https://waze.com/ul?q=your address" + "&ll=" + Latitude + ", " + Longitude + "&navigate=yes"));
+            // Coordinates are parsed and formatted with the invariant culture, matching values
+            // stored with dots.
+            double Latitude = double.Parse(Item.Latitude, CultureInfo.InvariantCulture);
+            double Longitude = double.Parse(Item.Longitude, CultureInfo.InvariantCulture);
+            Device.OpenUri(new Uri("https://waze.com/ul?q=your address" + "&ll=" + Latitude.ToString(CultureInfo.InvariantCulture) + ", " + Longitude.ToString(CultureInfo.InvariantCulture) + "&navigate=yes"));
         }
 
         private async void BarActions()
@@ -308,10 +309,12 @@ namespace DalraZo.Apps.ViewModels
                 {
                     await PopupNavigation.Instance.PushAsync(new DialogPopup(Resources.AppResource.DialogErrorTitle, Resources.AppResource.WithoutRegisters, "error"), true);
 
-                    // When the list is empty, closing the error popup also leaves this page. A new
-                    // subscription is added on every failed refresh.
+                    // When the list is empty, closing the error popup also leaves this page. Only one
+                    // subscription is kept, and it is removed once it has fired.
+                    MessagingCenter.Unsubscribe<DialogPopup, bool>(this, "ReturnFromPopup");
                     MessagingCenter.Subscribe<DialogPopup, bool>(this, "ReturnFromPopup", async (sender, arg) =>
                     {
+                        MessagingCenter.Unsubscribe<DialogPopup, bool>(this, "ReturnFromPopup");
                         await Navigation.PopAsync();
                     });
                 }
