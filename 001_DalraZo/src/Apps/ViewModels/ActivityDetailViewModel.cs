@@ -487,14 +487,14 @@ namespace DalraZo.Apps.ViewModels
                             updateNextDelivery(Core.travel.CompanyId, Core.travel.SupplyChainId);
                         }
                     });
-                    await Task.Run(() =>
+                    await Task.Run(async () =>
                     {
                         try
                         {
                             // The picker stays disabled while options are rebuilt and is
                             // re-enabled even if the rebuild throws.
                             Model.PickerEnabled = false;
-                            UpdateEventOptions();
+                            await UpdateEventOptions();
                         }
                         catch (Exception e)
                         {
@@ -527,7 +527,7 @@ namespace DalraZo.Apps.ViewModels
         /// Rebuilds listEvent with the configured events that have no saved form yet. It also makes
         /// sure a form row exists for every configured event, one per order in the order workspace.
         /// </summary>
-        private async void UpdateEventOptions()
+        private async Task UpdateEventOptions()
         {
             listEvent = new Dictionary<string, string>();
             Model.PickerTitle = AppResource.ChooseEvent;
