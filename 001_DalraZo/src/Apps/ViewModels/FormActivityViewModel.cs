@@ -440,10 +440,10 @@ namespace DalraZo.Apps.ViewModels
                             object auxiliar = vehicles.ToDictionaryList()[pickerVehicleType.SelectedIndex]["vehicle_id"];
                             temp_cp_vehicle_type = "" + auxiliar;
 
-                            // Clears the slots of the previous vehicle type. The selected slot
-                            // temporary is not reset, so it can still hold a slot from the earlier
-                            // type.
+                            // Clears the slots of the previous vehicle type and the selected slot
+                            // temporary, so OK cannot commit a slot from the earlier type.
                             pickerCurtainDrawer.Items.Clear();
+                            temp_cp_assignment_cortina = "";
 
                             cpatios = new RpcClient("https://tracking.example/").GetDataResult("cpatios_get_cc_by_vehicles_type_mobile", new string[] { temp_cp_vehicle_type, type_cc });
 
@@ -583,6 +583,7 @@ namespace DalraZo.Apps.ViewModels
             }
             catch (Exception e)
             {
+                Dialog.Dismiss();
                 await PopupNavigation.Instance.PushAsync(new DialogPopup(AppResource.DialogErrorTitle, e.Message, "error"));
             }
         }
@@ -1832,11 +1833,14 @@ namespace DalraZo.Apps.ViewModels
 
                     await Navigation.PushModalAsync(camPage);
 
-                    // Waits until the camera page finishes, then stores the path whether or not a
+                    // Waits until the camera page finishes, then stores the path only when a
                     // recording was made.
                     await camPage.Status;
 
-                    SaveVideoCapture(path);
+                    if (File.Exists(path))
+                    {
+                        SaveVideoCapture(path);
+                    }
                 }
                 catch (Exception e)
                 {
@@ -3084,7 +3088,7 @@ namespace DalraZo.Apps.ViewModels
 
         /// <summary>
         /// Checks the required items for a form and builds Parameters and addImages. Passing an
-        /// empty id keeps the current form; any other id replaces idForm for the rest of the save.
+        /// empty id uses the current form; any other id is used for this call only.
         /// Parameters order: photos, signatures, event object, rejection, scan data. A final event
         /// finishes the activity.
         /// </summary>
@@ -3092,9 +3096,8 @@ namespace DalraZo.Apps.ViewModels
         {
             string img = "";        //Photos
             string sign = "";       //Signatures
-            // idForm stays switched after the call, so later calls that use the field act on the
-            // last form validated.
-            idForm = _idForm != "" ? _idForm : idForm;
+            // The chosen id is local to this call, so the idForm field keeps the current form.
+            string idForm = _idForm != "" ? _idForm : this.idForm;
             string dataAux = "";
 
 
@@ -3201,9 +3204,8 @@ namespace DalraZo.Apps.ViewModels
 
             if (Model.CredentialScan != "")
             {
-                // The scanned text is inserted without escaping, so a quote in the scan changes
-                // the JSON.
-                dataAux = "{\"scan\":\"" + Model.CredentialScan + "\"}";
+                // The scanned text is escaped as a JSON string.
+                dataAux = "{\"scan\":" + JsonConvert.ToString(Model.CredentialScan) + "}";
             }
 
             string dataCompany = "";
@@ -3296,12 +3298,13 @@ namespace DalraZo.Apps.ViewModels
             string route = Core.travel.Shipment;
 
 
-            // A stored rejection raises has_issue to "1". has_issue is empty only when the issue
-            // widget was hidden and no rejection exists.
+            // A stored rejection sends issue as "1" for this form. issue is empty only when the
+            // issue widget was hidden and no rejection exists.
             has_rejection_simple = Model.IsRejectionSimple ? "1" : "0";
+            string issue = has_issue;
             if (formList[0].Rejection != "")
             {
-                has_issue = "1";
+                issue = "1";
             }
 
             Dictionary<string, object> evento = new Dictionary<string, object>();
@@ -3319,9 +3322,9 @@ namespace DalraZo.Apps.ViewModels
             evento.Add("pallets_chep", contPalletsChep);
             evento.Add("pallets_white", contPalletsWhite);
             evento.Add("pallets_aux1", contPalletsAux1);
-            if (has_issue != "")
+            if (issue != "")
             {
-                evento.Add("issue", has_issue);
+                evento.Add("issue", issue);
             }
             else
             {
@@ -3377,14 +3380,14 @@ namespace DalraZo.Apps.ViewModels
                 // then receive a short event header so they can be sent on their own.
                 if (dataCompany.Length > 0)
                 {
-                    evento = new Dictionary<string, object>();
-                    evento.Add("event_name", formList[0].EventType);
-                    evento.Add("stop_id", formList[0].StopId);
-                    evento.Add("shipment", route);
-                    evento.Add("utc_datetime", formList[0].EventDate);
-                    evento.Add("is_final_event", finalEvent);
-                    evento.Add("mobile_version", Core.Version);
-                    addImages.Add(JsonConvert.SerializeObject(evento, Formatting.Indented));
+                    Dictionary<string, object> header = new Dictionary<string, object>();
+                    header.Add("event_name", formList[0].EventType);
+                    header.Add("stop_id", formList[0].StopId);
+                    header.Add("shipment", route);
+                    header.Add("utc_datetime", formList[0].EventDate);
+                    header.Add("is_final_event", finalEvent);
+                    header.Add("mobile_version", Core.Version);
+                    addImages.Add(JsonConvert.SerializeObject(header, Formatting.Indented));
                 }
 
 
