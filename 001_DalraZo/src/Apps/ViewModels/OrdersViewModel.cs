@@ -79,7 +79,7 @@ namespace DalraZo.Apps.ViewModels
                         // Prefixing with "" turns the looked-up id into a string.
                         var formId = "" + db.Form.getFormId(SelectedItem.ActivityDetailId, travel.EventTypeId);
 
-                        if (string.IsNullOrEmpty(formId))
+                        if (string.IsNullOrEmpty(formId) || formId == "0")
                         {
                             // A local form is created synchronously through Result when no form id
                             // was found for this activity and event type.
@@ -123,8 +123,11 @@ namespace DalraZo.Apps.ViewModels
                                 "error"
                             ));
 
-                // When the error popup reports back, this orders page is popped.
+                // When the error popup reports back, this orders page is popped. Only one
+                // subscription is kept, and it is removed once it has fired.
+                MessagingCenter.Unsubscribe<DialogPopup, bool>(this, "ReturnFromPopup");
                 MessagingCenter.Subscribe<DialogPopup, bool>(this, "ReturnFromPopup", async (DialogPopup sender, bool arg) => {
+                    MessagingCenter.Unsubscribe<DialogPopup, bool>(this, "ReturnFromPopup");
                     await this.Navigation.PopAsync();
                 });
             }
