@@ -44,7 +44,14 @@ namespace DalraZo.Apps.ViewModels
             }
 
             Dialog.Show(AppResource.DialogWaiting);
-            await SendRecoveryPassword();
+            try
+            {
+                await SendRecoveryPassword();
+            }
+            catch (Exception)
+            {
+                return;
+            }
 
             JToken temp = null;
             // An "error" object in the reply means failure. Only the two listed codes show a
@@ -80,18 +87,23 @@ namespace DalraZo.Apps.ViewModels
 
         async Task SendRecoveryPassword()
         {
-            await Task.Run(() =>
+            try
             {
-                Dictionary<string, string> content = new Dictionary<string, string>();
-                content.Add("arg00", "recovery_user_password");
-                content.Add("arg01", Model.FiscalCode);
-                string result = new RpcClient().GetRequestResult("RpcBack", "Mobile", content);
-                response = JObject.Parse(result);
-                // Dismisses the dialog on the worker thread. An exception from the request or the
-                // parse skips this and leaves the dialog showing.
+                await Task.Run(() =>
+                {
+                    Dictionary<string, string> content = new Dictionary<string, string>();
+                    content.Add("arg00", "recovery_user_password");
+                    content.Add("arg01", Model.FiscalCode);
+                    string result = new RpcClient().GetRequestResult("RpcBack", "Mobile", content);
+                    response = JObject.Parse(result);
+                }
+                );
+            }
+            finally
+            {
+                // Dismisses the dialog on the calling thread, whether or not the request succeeded.
                 Dialog.Dismiss();
             }
-            );
         }
     }
 }
