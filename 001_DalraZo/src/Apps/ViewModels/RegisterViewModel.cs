@@ -125,7 +125,15 @@ namespace DalraZo.Apps.ViewModels
             }
             Model.FiscalCodeValid = false;
             Model.Loadingg = true;
-            await GetInformationDriver();
+            try
+            {
+                await GetInformationDriver();
+            }
+            catch (Exception)
+            {
+                Model.Loadingg = false;
+                return;
+            }
             
             List<List<string>> rows = response["data"].ToObject<List<List<string>>>();
             List<string> cols = response["fields"].ToObject<List<string>>();
@@ -170,20 +178,29 @@ namespace DalraZo.Apps.ViewModels
 
         public async Task SaveInformationDriver()
         {
-            await Task.Run(() =>
+            try
             {
-                Dictionary<string, string> content = new Dictionary<string, string>();
-                content.Add("arg00", "set_driver_mobile");
-                content.Add("arg01", Model.FiscalCode);
-                content.Add("arg02", Model.Name);
-                content.Add("arg03", Model.Flastname);
-                content.Add("arg04", Model.Mlastname);
-                content.Add("arg05", Model.Password);
-                content.Add("arg06", Model.Email);
-                string result = new RpcClient().GetRequestResult("RpcBack","Mobile", content);
-                jsonresponse = JObject.Parse(result);
+                await Task.Run(() =>
+                {
+                    Dictionary<string, string> content = new Dictionary<string, string>();
+                    content.Add("arg00", "set_driver_mobile");
+                    content.Add("arg01", Model.FiscalCode);
+                    content.Add("arg02", Model.Name);
+                    content.Add("arg03", Model.Flastname);
+                    content.Add("arg04", Model.Mlastname);
+                    content.Add("arg05", Model.Password);
+                    content.Add("arg06", Model.Email);
+                    string result = new RpcClient().GetRequestResult("RpcBack","Mobile", content);
+                    jsonresponse = JObject.Parse(result);
+                }
+                    );
             }
-                );
+            catch (Exception)
+            {
+                Model.Loadingg = false;
+                DependencyService.Get<Toast>().Show(Resources.AppResource.ErrorToSave);
+                return;
+            }
             Model.Loadingg = false;
             try
             {
