@@ -307,10 +307,12 @@ namespace DalraZo.Apps.ViewModels
             var miPopup = new DialogPopup(AppResource.DialogErrorTitle, AppResource.WithoutRegisters, "error");
             await PopupNavigation.Instance.PushAsync(miPopup, true);
 
-            // Subscribes on every call and never unsubscribes, so each later "ReturnFromPopup"
-            // message pops the page again.
+            // Keeps a single subscription, removed once the first "ReturnFromPopup" message
+            // pops the page.
+            MessagingCenter.Unsubscribe<DialogPopup, bool>(this, "ReturnFromPopup");
             MessagingCenter.Subscribe<DialogPopup, bool>(this, "ReturnFromPopup", async (sender, arg) =>
             {
+                MessagingCenter.Unsubscribe<DialogPopup, bool>(this, "ReturnFromPopup");
                 //Close screen
                 await Navigation.PopAsync();
             });
