@@ -238,8 +238,8 @@ namespace DalraZo.Apps.ViewModels
                 if (String.IsNullOrEmpty(Id) || Id == "0")
                 {
                     // The three trip ids must parse as long, or FormatException goes to the catch.
-                    // In that case FormId keeps its previous value while navigation still goes
-                    // ahead.
+                    // In that case FormId keeps its previous value and the error is passed on, so
+                    // navigation does not go ahead and ToPage shows it.
                     Id = db.Form.saveForm(
                         long.Parse(Core.travel.SupplyChainId),
                         long.Parse(Core.travel.ActivityDetailId),
@@ -252,7 +252,7 @@ namespace DalraZo.Apps.ViewModels
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
-                PopupNavigation.Instance.PushAsync(new DialogPopup(AppResource.DialogErrorTitle, AppResource.ErrorUpdatingParams, "error"), true);
+                throw new Exception(AppResource.ErrorUpdatingParams, ex);
             }
         }
     }
