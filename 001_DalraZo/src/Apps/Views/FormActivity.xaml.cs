@@ -72,7 +72,10 @@ namespace DalraZo.Apps.Views
             // The main page must be a MasterDetailPage whose Detail is a NavigationPage, or this
             // dereferences null.
             var NavPage = ((Application.Current.MainPage as MasterDetailPage).Detail as NavigationPage);
-            NavPage.BarBackgroundColor = Color.FromRgb((int)navbarColor[0], (int)navbarColor[1], (int)navbarColor[2]);
+            if (navbarColor != null)
+            {
+                NavPage.BarBackgroundColor = Color.FromRgb((int)navbarColor[0], (int)navbarColor[1], (int)navbarColor[2]);
+            }
         }
 
         private void valToolbar(ToolbarItem item, string id)
