@@ -304,7 +304,14 @@ namespace DalraZo.Internal
             dynamic response = JsonConfig;
             foreach (string item in parameter)
             {
-                if (response[item] != null)
+                if (response is JArray array)
+                {
+                    if (int.TryParse(item, out int index) && index >= 0 && index < array.Count)
+                        response = array[index];
+                    else
+                        return true;
+                }
+                else if (response[item] != null)
                     response = response[item];
                 else
                     return true;
