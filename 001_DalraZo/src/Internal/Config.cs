@@ -397,7 +397,7 @@ namespace DalraZo.Internal
             }
             else
             {
-                conf = formsConfig["events"];
+                conf = flowsConfig["events"];
             }
             if (conf != null)
             {
