@@ -18,10 +18,10 @@ namespace DalraZo.Internal.Database.Models
             database.CreateTableAsync<ArchiveArgsModel>().Wait();
 		}
 
-        public Task<int> SaveItemAsync(ArchiveArgsModel item)
+        public async Task<int> SaveItemAsync(ArchiveArgsModel item)
         {
-            database.InsertAsync(item);
-            return database.ExecuteScalarAsync<int>("SELECT last_insert_rowid()");
+            await database.InsertAsync(item);
+            return await database.ExecuteScalarAsync<int>("SELECT last_insert_rowid()");
         }
     }
 }
