@@ -158,9 +158,9 @@ namespace DalraZo.Internal.Database.Models
 
         public void saveActivityProductScan(dynamic suplpyChainid, dynamic stopId, dynamic activityDetailId, dynamic activityProductId, dynamic pickingCode, dynamic scanned_quantity, dynamic delivered_quantity, dynamic pictureQuantity, dynamic resultStatus, dynamic rejectionType, dynamic rejectionReason, dynamic RejectQuantity, dynamic ScannerType, dynamic planned_quantity, dynamic postponed)
         {
-            // The existence check uses supply chain and picking code only. The update below also
-            // filters on StopId, so the stop takes part in choosing which row changes.
-            if (database.ExecuteScalarAsync<int>(String.Format("SELECT COUNT(*) as count FROM delivery_pack WHERE SupplyChainId = ? AND PickingCode = ?"), suplpyChainid, pickingCode).Result > 0) {
+            // The existence check and the update below both match on supply chain, picking code
+            // and StopId, so the stop takes part in choosing which row changes.
+            if (database.ExecuteScalarAsync<int>(String.Format("SELECT COUNT(*) as count FROM delivery_pack WHERE SupplyChainId = ? AND PickingCode = ? AND StopId = ?"), suplpyChainid, pickingCode, stopId).Result > 0) {
                 // Saving a scan always marks the row as processed with ProcessStatus 1. The insert
                 // branch does the same, so cleanActivityProduct keeps the row either way.
                 var s2 = String.Format(@"
