@@ -51,14 +51,14 @@ namespace DalraZo.Internal.Database.Models
 				DELETE FROM pending_args 
 				WHERE PendingId = ?";
 
-            // Neither delete is awaited, so the method returns before either statement finishes.
-            database.ExecuteScalarAsync<int>(sql, id);
+            // Blocks on each delete so the method returns only after both statements finish.
+            database.ExecuteScalarAsync<int>(sql, id).Wait();
 
             sql = $@"
 				DELETE FROM pending 
 				WHERE Id = ?";
 
-            database.ExecuteScalarAsync<int>(sql, id);
+            database.ExecuteScalarAsync<int>(sql, id).Wait();
         }
 
 
