@@ -227,8 +227,8 @@ namespace DalraZo.Internal.Database.Models
             // Get index of the branched question
             var query =  database.QueryAsync<StopCheckListModel>("SELECT  q.Id as QuestionId, sc.id as StopCheckId, q.Name as QuestionName, q.ResponseType," +
                 "q.MaxLengthResp, sc.ResponseAlt, q.CompanyQuestionGroupId, q.branched_question, q.response_min, q.response_max, q.response_bool" +
-                " FROM company_question AS q  LEFT JOIN stop_checklist AS sc ON sc.QuestionId = q.Id WHERE q.CompanyId = ? AND q.id = ? AND sc.SupplyChainId = ?" ,
-                 Core.travel.CompanyId, i_branchedQuestion_id, Core.travel.SupplyChainId).Result;
+                " FROM company_question AS q  LEFT JOIN stop_checklist AS sc ON sc.QuestionId = q.Id WHERE q.CompanyId = ? AND q.id = ? AND sc.SupplyChainId = ? AND sc.StopId = ?" ,
+                 Core.travel.CompanyId, i_branchedQuestion_id, Core.travel.SupplyChainId, Core.travel.StopId).Result;
 
             // When several rows match, the last one wins; a null StopCheckId makes this cast
             // throw.
