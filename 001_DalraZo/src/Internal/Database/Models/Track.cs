@@ -696,12 +696,12 @@ namespace DalraZo.Internal.Database.Models
             // Only forms not yet saved can change. A form whose Saved is NULL is also left
             // untouched, because "NULL <> 1" is not true.
             string sql = $@"UPDATE form SET Rejection = ? WHERE id = ? AND Saved <> 1";
-            database.ExecuteScalarAsync<int>(sql, jsonRejection, idForm);
+            database.ExecuteScalarAsync<int>(sql, jsonRejection, idForm).Wait();
         }
         public void DeleteRejection(object idForm)
         {
             string sql = $@"UPDATE form SET rejection = '' WHERE id = ? AND Saved <> 1";
-            database.ExecuteScalarAsync<int>(sql, idForm);
+            database.ExecuteScalarAsync<int>(sql, idForm).Wait();
         }
         public string GetDatasDinamic(string id)
         {
