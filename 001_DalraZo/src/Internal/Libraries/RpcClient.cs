@@ -320,7 +320,7 @@ namespace DalraZo.Internal.Libraries
                         {
                             correctArgs[correctFile] = "[]";//Valor de vacio
                         }
-                        for (int i = 0; i < args.Count; i++)
+                        for (int i = 0; i < args.Count && i < correctArgs.Length; i++)
                         {
                             correctArgs[i] = args[i].ToString();
                         }
