@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 
@@ -27,9 +28,13 @@ namespace DalraZo.Internal.Libraries
 
             for (var i = 0; i < sortedList.Count; i++)
             {
-                // IndexOf uses the element's equality. Duplicate equal items resolve to the first
-                // match, which has already been placed at an earlier index.
-                var oldIndex = Items.IndexOf(sortedList[i]);
+                // The search uses the element's equality and starts at i, so duplicate equal items
+                // never resolve to a match already placed at an earlier index.
+                var oldIndex = i;
+                while (!EqualityComparer<T>.Default.Equals(Items[oldIndex], sortedList[i]))
+                {
+                    oldIndex++;
+                }
                 if (oldIndex != i)
                 {
                     Move(oldIndex, i);
