@@ -117,6 +117,9 @@ namespace Android.App
 		public virtual void OnDestroy () {}
 
 		public void StartForeground (int id, Notification notification, Android.Content.PM.ForegroundService foregroundServiceType) =>
+			StartForeground (id, notification);
+
+		public void StartForeground (int id, Notification notification) =>
 			Phone.Show (string.Join (": ", new [] { notification?.Title, notification?.Text }.Where (s => s != null)));
 	}
 
@@ -305,7 +308,7 @@ namespace Android.OS
 		}
 	}
 
-	public enum BuildVersionCodes { O = 26, R = 30 }
+	public enum BuildVersionCodes { O = 26, Q = 29, R = 30 }
 
 	public sealed class Bundle : Java.Lang.Object {}
 	public class Environment : Java.Lang.Object {}

@@ -58,7 +58,10 @@ namespace DalraZo.Droid.Services
               .SetAutoCancel(true).Build();
             // Must run soon after a foreground start or the system stops the app; 1001 is the
             // notification id that stays shown while the service runs.
-            StartForeground(1001, notification, Android.Content.PM.ForegroundService.TypeLocation);
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Q)
+                StartForeground(1001, notification, Android.Content.PM.ForegroundService.TypeLocation);
+            else
+                StartForeground(1001, notification);
             return base.OnStartCommand(intent, flags, startId);
         }
 
