@@ -26,15 +26,17 @@ namespace IxroDex.Xamarin.Android
         /// <returns> <c>true</c> if copying was needed, otherwise <c>false</c> </returns>
         internal static bool CopyAssetFileIfNeeded(string assetFilePath, string targetFilePath, Context context)
         {
-            // Only existence is checked, so a target left by an older or interrupted copy is never
+            // Only existence is checked, so a target left by an older copy is never
             // replaced.
             if (!File.Exists(targetFilePath))
             {
-                // Both streams are disposed even if the copy throws, though a partly written
-                // target then stays and blocks later copies.
+                // Both streams are disposed even if the copy throws; the copy is written to a
+                // temporary file first, so a partly written target never appears.
+                var tempFilePath = targetFilePath + ".tmp";
                 using (var input = context.Assets.Open(assetFilePath))
-                    using (var output = File.Create(targetFilePath))
+                    using (var output = File.Create(tempFilePath))
                     input.CopyTo(output);
+                File.Move(tempFilePath, targetFilePath);
                 return true;
             }
             return false;
