@@ -8,6 +8,7 @@ using DalraZo.Internal.Libraries;
 using Newtonsoft.Json;
 using DalraZo.Resources;
 using System;
+using System.Globalization;
 
 namespace DalraZo.Apps.ViewModels
 {
@@ -86,10 +87,10 @@ namespace DalraZo.Apps.ViewModels
 
         private async void GeoLocation(Models.ActivityItem Item)
         {
-            // double.Parse uses the current culture and throws on null or a badly formatted
-            // coordinate; the exception is not caught in this async void handler.
-            double lat = double.Parse(Item.Latitude);
-            double lon = double.Parse(Item.Longitude);
+            // Parsed with the invariant culture, matching values stored with dots. A null or badly
+            // formatted coordinate throws; the exception is not caught in this async void handler.
+            double lat = double.Parse(Item.Latitude, CultureInfo.InvariantCulture);
+            double lon = double.Parse(Item.Longitude, CultureInfo.InvariantCulture);
             var location = new Location(lat, lon);
             MapLaunchOptions options = new MapLaunchOptions { NavigationMode = NavigationMode.Driving };
             await Map.OpenAsync(location, options);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using DalraZo.Apps.Models;
 using DalraZo.Internal;
 using DalraZo.Apps.Views;
@@ -66,10 +67,9 @@ namespace DalraZo.Apps.ViewModels
 
         private async void GeoLocation(ActivityItem Item)
         {
-            // Parsed with the current culture, so a decimal point or comma must match the device
-            // locale, or FormatException is thrown.
-            double lat = double.Parse(Item.Latitude);
-            double lng = double.Parse(Item.Longitude);
+            // Parsed with the invariant culture, matching values stored with dots.
+            double lat = double.Parse(Item.Latitude, CultureInfo.InvariantCulture);
+            double lng = double.Parse(Item.Longitude, CultureInfo.InvariantCulture);
 
             Xamarin.Essentials.Location location = new Xamarin.Essentials.Location(lat, lng);
             // Opens the platform map app with driving directions to the stop.
