@@ -568,9 +568,11 @@ namespace DalraZo.Apps.ViewModels
                 updateNextDelivery(Core.travel.CompanyId, Core.travel.SupplyChainId);
 
                 await PopupNavigation.Instance.PushAsync(new DialogPopup(AppResource.DialogErrorTitle, AppResource.NoRecordsRegister, "error"));
-                // Each time this branch runs, it adds another subscription for this instance.
+                // Only one subscription is kept, and it is removed once it has fired.
+                MessagingCenter.Unsubscribe<DialogPopup, bool>(this, "ReturnFromPopup");
                 MessagingCenter.Subscribe<DialogPopup, bool>(this, "ReturnFromPopup", async (sender, arg) =>
                 {
+                    MessagingCenter.Unsubscribe<DialogPopup, bool>(this, "ReturnFromPopup");
                     await Navigation.PopAsync();
                 });
             }

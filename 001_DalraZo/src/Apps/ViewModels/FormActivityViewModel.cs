@@ -2755,8 +2755,10 @@ namespace DalraZo.Apps.ViewModels
                     }
 
                     // Subscribed after the popup is pushed. Returning from the popup leaves the
-                    // form, and each save adds another subscription.
+                    // form; only one subscription is kept, and it is removed once it has fired.
+                    MessagingCenter.Unsubscribe<DialogPopup, bool>(this, "ReturnFromPopup");
                     MessagingCenter.Subscribe<DialogPopup, bool>(this, "ReturnFromPopup", async (sender, arg) => {
+                        MessagingCenter.Unsubscribe<DialogPopup, bool>(this, "ReturnFromPopup");
                         await Navigation.PopAsync();
                     });
 
