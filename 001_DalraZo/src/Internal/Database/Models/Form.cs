@@ -313,9 +313,9 @@ namespace DalraZo.Internal.Database.Models
             if (dataForm.Count > 0)
             {
                 query = $@"UPDATE form SET Latitude = ?, Longitude = ?, Rejection = ? WHERE StopId = ? AND EventType = ?";
-                // Not awaited, so this update can still be running while the picture queries below
-                // execute.
-                database.ExecuteScalarAsync<int>(query, dataForm[0].Latitude, dataForm[0].Longitude, dataForm[0].Rejection, dataForm[0].StopId, eventType);
+                // Blocks until the update finishes, so the grouped forms carry the rejection before
+                // they are read again.
+                database.ExecuteScalarAsync<int>(query, dataForm[0].Latitude, dataForm[0].Longitude, dataForm[0].Rejection, dataForm[0].StopId, eventType).Wait();
 
                 query = $@"SELECT Path FROM picture WHERE IdForm = ? AND Type = 2;";
                 List<PathPicture> dataPicture = database.QueryAsync<PathPicture>(query, idForm).Result;
