@@ -53,8 +53,9 @@ namespace DalraZo.Apps.Views
             var color = Config.GetNavbarColor("activities");
 
             // Assumes MainPage is a MasterDetailPage; otherwise the cast yields null and reading
-            // Detail throws. The colour is set only when Detail is a NavigationPage.
-            if ((Application.Current.MainPage as MasterDetailPage).Detail is NavigationPage paginaNavegacion)
+            // Detail throws. The colour is set only when one is configured and Detail is a
+            // NavigationPage.
+            if (color is not null && (Application.Current.MainPage as MasterDetailPage).Detail is NavigationPage paginaNavegacion)
                 paginaNavegacion.BarBackgroundColor = Color.FromRgb(
                     (int)color[0], (int)color[1], (int)color[2]);
         }

@@ -76,7 +76,8 @@ namespace DalraZo.Apps.Views
             // any other shape leaves these casts null and the colour assignment throws.
             var mainPage = Application.Current.MainPage as MasterDetailPage;
             var _currentPage = mainPage.Detail as NavigationPage;            
-            _currentPage.BarBackgroundColor = Color.FromRgb((int)NavBarColor[0], (int)NavBarColor[1], (int)NavBarColor[2]);
+            if (NavBarColor != null)
+                _currentPage.BarBackgroundColor = Color.FromRgb((int)NavBarColor[0], (int)NavBarColor[1], (int)NavBarColor[2]);
         }
         /// <summary>
         /// Keeps at most one toolbar item per ClassId: an empty toolbar always takes the item, and

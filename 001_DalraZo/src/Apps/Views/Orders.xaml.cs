@@ -21,7 +21,8 @@ namespace DalraZo.Apps.Views {
             (BindingContext as ViewModels.OrdersViewModel).UpdateAction();
             var navBarColor = Internal.Config.GetNavbarColor("orders");
             var nav = (Application.Current.MainPage as MasterDetailPage).Detail as NavigationPage;
-            nav.BarBackgroundColor = Xamarin.Forms.Color.FromRgb((int)navBarColor[0], (int)navBarColor[1], (int)navBarColor[2]);
+            if (navBarColor != null)
+                nav.BarBackgroundColor = Xamarin.Forms.Color.FromRgb((int)navBarColor[0], (int)navBarColor[1], (int)navBarColor[2]);
         }
     }
 }

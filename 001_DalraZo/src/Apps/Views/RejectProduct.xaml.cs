@@ -20,7 +20,8 @@ namespace DalraZo.Apps.Views
             dynamic color = Config.GetNavbarColor("sku_rejection_form");
             // Throws unless MainPage is a MasterDetailPage whose Detail is a NavigationPage.
             var nav_page = (Application.Current.MainPage as MasterDetailPage).Detail as NavigationPage;
-            nav_page.BarBackgroundColor = Color.FromRgb((int)color[0], (int)color[1], (int)color[2]);
+            if (color != null)
+                nav_page.BarBackgroundColor = Color.FromRgb((int)color[0], (int)color[1], (int)color[2]);
         }
     }
 }

@@ -47,7 +47,8 @@ namespace DalraZo.Apps.Views
             var parentMaster = ((MasterDetailPage)Application.Current.MainPage).Detail as NavigationPage;
             // The navbar colour needs at least three components, used as red, green and blue in
             // the 0–255 range.
-            parentMaster.BarBackgroundColor = Color.FromRgb((int)variables[0], (int)variables[1], (int)variables[2]);
+            if (variables != null)
+                parentMaster.BarBackgroundColor = Color.FromRgb((int)variables[0], (int)variables[1], (int)variables[2]);
         }
 
         /// <summary>

@@ -21,9 +21,10 @@ namespace DalraZo.Apps.Views
          base.OnAppearing();
          dynamic navbarColor = Config.GetNavbarColor("stop_checklist");
          var navigationPage = (Application.Current.MainPage as MasterDetailPage).Detail as NavigationPage;
-         // Assumes the root page is a MasterDetailPage whose Detail is a NavigationPage, and that
-         // the colour has at least three numeric entries; otherwise this throws.
-         navigationPage.BarBackgroundColor = Color.FromRgb((int)navbarColor[0], (int)navbarColor[1], (int)navbarColor[2]);
+         // Assumes the root page is a MasterDetailPage whose Detail is a NavigationPage; otherwise
+         // this throws. Without a configured colour the bar keeps its own.
+         if (navbarColor != null)
+             navigationPage.BarBackgroundColor = Color.FromRgb((int)navbarColor[0], (int)navbarColor[1], (int)navbarColor[2]);
       }
    }
 }

@@ -83,7 +83,8 @@ namespace DalraZo.Apps.Views
             NavigationPage p = (Application.Current.MainPage as MasterDetailPage).Detail as NavigationPage;
 			// bar is read as three integer channels, red, green, blue, in the 0–255 range
 			// Color.FromRgb(int, int, int) expects.
-			p.BarBackgroundColor = Color.FromRgb((int)bar[0], (int)bar[1], (int)bar[2]);
+			if (bar != null)
+				p.BarBackgroundColor = Color.FromRgb((int)bar[0], (int)bar[1], (int)bar[2]);
         }
         /// <summary>
         /// Adds or removes a toolbar entry keyed by ClassId. The XAML sync item has no ClassId, so
