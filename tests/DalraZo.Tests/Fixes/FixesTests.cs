@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using DalraZo.Tests.Start;
@@ -16,6 +17,7 @@ namespace DalraZo.Tests.Fixes
         static async Task OnPhone(Action<TestPhone> drive, string company = "Logistica Sur", string trip = "SHP6001")
         {
             using var server = new JobServer();
+            CultureInfo.CurrentCulture = new CultureInfo("es-ES"); // the phone writes decimals with a comma
             using var phone = new TestPhone();
             phone.Run("gps 19.43 -99.13");
             phone.Run("type Usuario = drv1");
