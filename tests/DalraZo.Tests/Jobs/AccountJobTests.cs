@@ -15,7 +15,11 @@ namespace DalraZo.Tests.Jobs
         {
             using var server = new JobServer();
             using var phone = new TestPhone();
-            JobServer.Run(phone, "tap Nuevo usuario", "tap Sí, acepto", "type Cédula = GOMC900404GH4", "tap Buscar",
+            JobServer.Run(phone, "tap Nuevo usuario", "tap Sí, acepto", "type Cédula = GOMC900404GH4");
+            server.Stop();
+            Assert.DoesNotContain("app error", phone.Run("tap Buscar"));
+            server.Restart();
+            JobServer.Run(phone, "tap Buscar",
                 "type Nombre = Carlos", "type Apellido paterno = Gomez", "type Apellido materno = Mora", "type Contraseña = Carl0s#pass",
                 "type Confirmar contraseña = Carl0s#pass", "type Correo = carlos@example.com", "tap Guardar");
 
@@ -34,6 +38,11 @@ namespace DalraZo.Tests.Jobs
             Assert.Contains("» toast: Usuario no registrado", JobServer.Run(phone, "type Cédula = XAXX010101000", "tap Recuperar contraseña"));
             Assert.Contains("» toast: El usuario no tiene un correo registrado", JobServer.Run(phone, "type Cédula = MEPA850202CD2", "tap Recuperar contraseña"));
             Assert.Contains("» toast: Te enviamos un correo para recuperar tu contraseña", JobServer.Run(phone, "type Cédula = ROLJ800101AB1", "tap Recuperar contraseña"));
+
+            server.Stop();
+            var down = phone.Run("tap Recuperar contraseña");
+            Assert.DoesNotContain("app error", down);
+            Assert.DoesNotContain("-- Espera un momento", down);
         }
 
         [Fact]
