@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DalraZo.Tests.Bindings
 {
-    /// <summary>Calls through the binding parts 003 and 006 reach the fake Java VM of the Android stand-in.</summary>
+    /// <summary>Calls through the binding parts IxroDex.Android.Base and IxroDex.Android.UI reach the fake Java VM of the Android stand-in.</summary>
     public class BindingCallTests
     {
         // The fake VM appends under a lock on the list; other tests may be calling Java members meanwhile.

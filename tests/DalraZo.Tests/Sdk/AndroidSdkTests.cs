@@ -17,7 +17,7 @@ using Size = Xamarin.Forms.Size;
 
 namespace DalraZo.Tests.Sdk
 {
-    /// <summary>The Android side of the scanner SDK (parts 008 and 010) over the fake Java VM.</summary>
+    /// <summary>The Android side of the scanner SDK (IxroDex.Xamarin.Android and IxroDex.Xamarin.Forms.Android) over the fake Java VM.</summary>
     public class AndroidSdkTests
     {
         // Java members reached since a mark; other tests may call Java members meanwhile.

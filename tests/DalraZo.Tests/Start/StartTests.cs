@@ -7,7 +7,7 @@ using Xunit;
 namespace DalraZo.Tests.Start
 {
     /// <summary>
-    /// The start (MainActivity on the Device) and the Android plugins of 002 as the running app resolves them.
+    /// The start (MainActivity on the Device) and the Android plugins of DalraZo.Droid as the running app resolves them.
     /// </summary>
     [Collection("Phone")]
     public class StartTests
