@@ -881,7 +881,7 @@ namespace DalraZo.Apps.ViewModels
             var actfile = Config.GetActivityConfiguration("activities");
 
             var Activitiesconfig = JObject.Parse(actfile);
-            if ((object)Activitiesconfig["group_item"] != null)
+            if (Activitiesconfig["group_item"] != null)
             {
                 bool.TryParse((string)Activitiesconfig["group_item"]["active"], out groupActivities);
             }
@@ -899,7 +899,7 @@ namespace DalraZo.Apps.ViewModels
                 {
                     if (evento["id"].ToString() == Core.travel.EventTypeId)
                     {
-                        if ((object)evento["show_by_orders"] != null)
+                        if (evento["show_by_orders"] != null)
                         {
                             // groupOrders controls whether ValidateForm finishes the group of
                             // orders when the event is final.
@@ -1369,8 +1369,8 @@ namespace DalraZo.Apps.ViewModels
                 // fix. The catch then shows the GPS-required label if the geofence is enforced.
                 if (loc != null)
                 {
-                    latitude = (double)loc["latitude"];
-                    longitude = (double)loc["longitude"];
+                    latitude = loc["latitude"];
+                    longitude = loc["longitude"];
 
 
                     TrackItem activityDetail = db.Track.getActivity(long.Parse(Core.travel.ActivityDetailId)).Result;
@@ -2850,17 +2850,17 @@ namespace DalraZo.Apps.ViewModels
             var activitydetailconfig = JObject.Parse(actfile);
             string nextFlow;
 
-            if ((object)activitydetailconfig["lock_flow"] != null)
+            if (activitydetailconfig["lock_flow"] != null)
             {
                 var lockflow = activitydetailconfig["lock_flow"];
-                if ((object)lockflow["flow"][Core.travel.FlowActive] != null)
+                if (lockflow["flow"][Core.travel.FlowActive] != null)
                 {
 
                     var Events = (lockflow["flow"][Core.travel.FlowActive]["events"]);
                     foreach (var evento in Events)
                     {
 
-                        if ((evento["id"].ToString() == Core.travel.EventTypeId.ToString()) && ((object)evento["enable_flow"] != null))
+                        if ((evento["id"].ToString() == Core.travel.EventTypeId.ToString()) && (evento["enable_flow"] != null))
                         {
 
                             nextFlow = evento["enable_flow"].ToString();

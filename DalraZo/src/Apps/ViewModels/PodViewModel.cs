@@ -132,7 +132,7 @@ namespace DalraZo.Apps.ViewModels
                         var recordsAfected = await db.Picture.SaveItemAsync(new PictureModel
                         {
                             IdForm = idForm,
-                            Path = (string)base64,
+                            Path = base64,
                             Type = 1
                         });
 

@@ -151,8 +151,8 @@ namespace DalraZo.Apps.ViewModels
         /// </summary>
         public void countItems()
         {
-            totalItems = (int)Items.Sum(p => (long)p.PlannedQuantity);
-            itemsOk = (int)Items.Sum(p => Math.Min((long)p.ScannedQuantity, p.PlannedQuantity));
+            totalItems = (int)Items.Sum(p => p.PlannedQuantity);
+            itemsOk = (int)Items.Sum(p => Math.Min(p.ScannedQuantity, p.PlannedQuantity));
             Model.lblGeneralCount = AppResource.ScansCompleted + " " + itemsOk + "/" + totalItems;
             Model.progressCount = totalItems > 0 ? (double)itemsOk / totalItems : 0;
         }

@@ -90,12 +90,12 @@ namespace DalraZo.Apps.Views
                     ToolbarItem toolbar = ToolbarItems[i];
                     // An entry whose ClassId equals id is remembered so it can be removed after
                     // the loop, once indexing no longer matters.
-                    if ((string)toolbar.ClassId == id)
+                    if (toolbar.ClassId == id)
                     {                        
                         indexClean = i;
                         deleteItem = true;
                     }
-                    else if ((string)toolbar.ClassId != id && i == ToolbarItems.Count - 1)
+                    else if (toolbar.ClassId != id && i == ToolbarItems.Count - 1)
                     {
                         ToolbarItems.Add(item);
                         break;

@@ -72,7 +72,7 @@ namespace DalraZo.Apps.Views.Fototeca
                 Items = new ObservableCollection<DeliveryFileModel>();
                 foreach (var item in list)
                 {
-                    Items.Add(item as DeliveryFileModel);
+                    Items.Add(item);
                 }
                 ListElements.SelectionMode = SelectionMode.Single;
                 ListElements.ItemsSource = Items;

@@ -101,7 +101,7 @@ namespace DalraZo.Apps.Views.Videoteca
                     if (ListElements.SelectionMode == SelectionMode.Single)
                     {
                         // Obtenemos el primer valor seleccionado
-                        var CurrentItem = ((IEnumerable<object>)args.CurrentSelection).FirstOrDefault() as PictureModel;
+                        var CurrentItem = args.CurrentSelection.FirstOrDefault() as PictureModel;
                         // Verificamos que la respuesta no sea NULL
                         if (CurrentItem != null)
                         {
