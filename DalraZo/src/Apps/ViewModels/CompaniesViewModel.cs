@@ -208,12 +208,13 @@ namespace DalraZo.Apps.ViewModels
             for (int i = 0; i < resultCompany.Data.Count; i++)
             {
                 Company company = db.Company;
-                // Each row is read positionally: column 0 is the company id, column 1 the name.
+                // Each row is read positionally: column 0 is the company id, column 1 the name. The
+                // save finishes before the list is read back from the table.
                 company.SaveItemAsync(new CompanyItem
                 {
                     CompanyId = resultCompany.Data[i][0],
                     CompanyName = resultCompany.Data[i][1]
-                });
+                }).Wait();
             }
             return true;
         }
