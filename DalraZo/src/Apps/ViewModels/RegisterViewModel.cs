@@ -193,7 +193,7 @@ namespace DalraZo.Apps.ViewModels
                     string result = new RpcClient().GetRequestResult("RpcBack","Mobile", content);
                     jsonresponse = JObject.Parse(result);
                 }
-                    );
+                );
             }
             catch (Exception)
             {
